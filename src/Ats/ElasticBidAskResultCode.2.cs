@@ -1,0 +1,10 @@
+using System.Data.Common;
+using Elrolor.Busines.Model.StaticData;
+
+namespace Elrolor.Busines.Model.Ats
+{
+    /// <summary>
+    /// Success is zero, the default value; Error is the only failure code.
+    /// </summary>
+    public enum ElasticBidAskResultCode { Success = 0, Error }
+}

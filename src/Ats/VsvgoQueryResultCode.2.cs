@@ -1,0 +1,7 @@
+namespace Elrolor.Busines.Model.Ats
+{
+    /// <summary>
+    /// Success is zero, the default value; Error is the only failure code.
+    /// </summary>
+    public enum VsvgoQueryResultCode { Success = 0, Error }
+}

@@ -1,0 +1,21 @@
+namespace Elrolor.Busines.Model
+{
+    /// <summary>
+    /// Перечисление услуги работы с архивами
+    /// </summary>
+    public enum MarketDataQuerySource 
+    {
+        /// <summary>
+        /// Источник запроса неизвестен
+        /// </summary>
+        Unknown,
+        /// <summary>
+        /// Клиентский график сделок и цен слева (торговые и мгновенные цены)
+        /// </summary>
+        ClientArchive,
+        /// <summary>
+        /// Графики сделок и цен справа
+        /// </summary>
+        ClientChart  
+    };
+}
