@@ -13,7 +13,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContract]
     [Description("Справочник валют")]
-    public class Currency : ELROLORObjectBase
+    public partial class Currency : ELROLORObjectBase
     {
         #region Private fields, public accessors and property changed helpers
 
