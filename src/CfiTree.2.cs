@@ -13,7 +13,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContract]
     [Description("Дерево классификации инструментов (CFI)")]
-    public class CfiTree : ELROLORObjectBase
+    public partial class CfiTree : ELROLORObjectBase
     {
         #region Private fields, public accessors and property changed helpers
 

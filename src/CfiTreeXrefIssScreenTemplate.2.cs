@@ -13,7 +13,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContract]
     [Description("Связка тип инструмента (CfiTree) - шаблон экрана (IssScreenTemplate)")]
-    public class CfiTreeXrefIssScreenTemplate : ELROLORObjectBase
+    public partial class CfiTreeXrefIssScreenTemplate : ELROLORObjectBase
     {
         #region Private fields, public accessors and property changed helpers
 

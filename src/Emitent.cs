@@ -11,7 +11,7 @@ namespace Elrolor.Busines.Model {
     [Serializable]
     [Description("Эмитент")]
     [DataContract]
-    public class Emitent : ELROLORObjectBase {
+    public partial class Emitent : ELROLORObjectBase {
 
 		#region fields
 		private string _code;
@@ -42,7 +42,7 @@ namespace Elrolor.Busines.Model {
         /// <summary>
         /// содержит набор имен свойств класса за исключением свойст заданных только для чтения
         /// </summary>
-        public sealed class PropertyNames
+        public sealed partial class PropertyNames
         {
             public const string code = "code";
             public const string name_rus = "name_rus";

@@ -11,7 +11,7 @@ namespace Elrolor.Busines.Model {
     [Serializable]
     [Description("Удаленный эмитент")]
     [DataContract]
-    public class EmitentDeleted : ELROLORObjectBase {
+    public partial class EmitentDeleted : ELROLORObjectBase {
 
 		#region fields
 		private string _code;
@@ -26,7 +26,7 @@ namespace Elrolor.Busines.Model {
         /// <summary>
         /// содержит набор имен свойств класса за исключением свойст заданных только для чтения
         /// </summary>
-        public sealed class PropertyNames
+        public sealed partial class PropertyNames
         {
             public const string code = "code";
 

@@ -11,7 +11,7 @@ namespace Elrolor.Busines.Model {
     [Serializable]
     [Description("Привязка эмитентов к секторам (отраслям)")]
     [DataContract]
-    public class EmitentMarketSector : ELROLORObjectBase {
+    public partial class EmitentMarketSector : ELROLORObjectBase {
 
 		#region fields
 		private int _id_emitent;
@@ -30,7 +30,7 @@ namespace Elrolor.Busines.Model {
         /// <summary>
         /// содержит набор имен свойств класса за исключением свойст заданных только для чтения
         /// </summary>
-        public sealed class PropertyNames
+        public sealed partial class PropertyNames
         {
             public const string id_emitent = "id_emitent";
             public const string id_market_sector = "id_market_sector";

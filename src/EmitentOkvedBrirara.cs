@@ -11,7 +11,7 @@ namespace Elrolor.Busines.Model {
     [Serializable]
     [Description("Классификация эмитентов по ОКВЭД")]
     [DataContract]
-    public class EmitentOkvedBrirara : ELROLORObjectBase {
+    public partial class EmitentOkvedBrirara : ELROLORObjectBase {
 
 		#region fields
 		private short _id_okved_brirara;
@@ -30,7 +30,7 @@ namespace Elrolor.Busines.Model {
         /// <summary>
         /// содержит набор имен свойств класса за исключением свойст заданных только для чтения
         /// </summary>
-        public sealed class PropertyNames
+        public sealed partial class PropertyNames
         {
             public const string id_okved_brirara = "id_okved_brirara";
             public const string if_main = "if_main";

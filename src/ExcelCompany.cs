@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
   [Serializable]
   [Description(@"Справочник компаний для Excel")]
   [DataContract()]
-  public class ExcelCompany : ELROLORObjectBase
+  public partial class ExcelCompany : ELROLORObjectBase
   {
     /// <summary>
     /// Field starts null; the setter raises a change only when the new string differs by value, so
@@ -198,7 +198,7 @@ namespace Elrolor.Busines.Model
     /// Constants double as change-notification names and as the source of AllNames; a new property
     /// needs a constant, an AllNames entry and a CopyTo line.
     /// </summary>
-    public sealed class PropertyNames
+    public sealed partial class PropertyNames
     {
       public const string code = "code";
       public const string id = "id";

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
   [Serializable]
   [Description(@"Справочник инструментов для Excel")]
   [DataContract()]
-  public class ExcelSecurity : ELROLORObjectBase
+  public partial class ExcelSecurity : ELROLORObjectBase
   {
     /// <summary>
     /// Plain int, so an unset Id reads as 0 rather than null.
@@ -384,7 +384,7 @@ namespace Elrolor.Busines.Model
     /// Order here matches DataMember Order 1 to 18; keep the constant, the AllNames entry and the
     /// CopyTo line together when adding a property.
     /// </summary>
-    public sealed class PropertyNames
+    public sealed partial class PropertyNames
     {
       public const string Id = "Id";
       public const string ElrolorCode = "ElrolorCode";

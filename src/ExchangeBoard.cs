@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
   [Serializable]
   [Description(@"Биржевая торговая площадка")]
   [DataContract()]
-  public class ExchangeBoard : ELROLORObjectBase
+  public partial class ExchangeBoard : ELROLORObjectBase
   {
     /// <summary>
     /// short limits the exchange code to -32768..32767; a larger value does not fit this field.
@@ -118,7 +118,7 @@ namespace Elrolor.Busines.Model
     /// <summary>
     /// AllNames lists the four members in DataMember order.
     /// </summary>
-    public sealed class PropertyNames
+    public sealed partial class PropertyNames
     {
       public const string id_trade_site = "id_trade_site";
       public const string id_board = "id_board";

@@ -25,7 +25,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Дерево бирж и торговых площадок")]
-    public class ExchangeTree : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class ExchangeTree : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public ExchangeTree()

@@ -23,7 +23,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Шаблоны полей для табличных окон")]
-    public class Fieldset : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class Fieldset : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public Fieldset()

@@ -25,7 +25,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Финансовый инструмент")]
-    public class FinTool : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class FinTool : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public FinTool()

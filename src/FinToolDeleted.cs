@@ -17,7 +17,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Удаленный финансовый инструмент")]
-    public class FinToolDeleted : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class FinToolDeleted : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public FinToolDeleted()

@@ -24,7 +24,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Результаты запроса по задаче Forecast для указанного Fin tool")]
-    public class ForecastRecord : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class ForecastRecord : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public ForecastRecord()

@@ -23,7 +23,7 @@ namespace Elrolor.Busines.Model
     [Serializable()]
     [DataContract()]
     [Description(@"Шаблоны инструментов для табличных окон")]
-    public class Instrumentset : Elrolor.Busines.Model.ELROLORObjectBase
+    public partial class Instrumentset : Elrolor.Busines.Model.ELROLORObjectBase
     {
 
         public Instrumentset()
