@@ -20,7 +20,7 @@ namespace Elrolor.Busines.Model
     [System.Runtime.Serialization.DataContractAttribute()]
     [Description("Инструмент")]
     
-    public class Iss: ELROLORObjectBase
+    public partial class Iss: ELROLORObjectBase
     {
        
         /// <summary>
@@ -168,38 +168,39 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public short? id_trade_site
-        {
-            get
-            {
+        public Nullable<short> id_trade_site {
+            get {
                 return this._id_trade_site;
             }
-            set
-            {
-                // The lifted comparison on short? treats null and null as equal. Null against 0
-                // counts as unequal, so setting 0 on a fresh instance raises a notification.
-                if ((this._id_trade_site != value))
-                {
-                    this._id_trade_site = value;
-                    this.RaisePropertyChanged("id_trade_site");
+            set {
+                // A nullable is unchanged only when both the HasValue flags and the underlying
+                // values match. Because HasValue is checked, null and zero count as different
+                // values, and moving between them notifies.
+                if ((this._id_trade_site.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_trade_site.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_trade_site;
+                this._id_trade_site = value;
+                this.RaisePropertyChanged("id_trade_site");
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
-        public short? id_iss_type
-        {
-            get
-            {
+        public Nullable<short> id_iss_type {
+            get {
                 return this._id_iss_type;
             }
-            set
-            {
-                if ((this._id_iss_type != value))
-                {
-                    this._id_iss_type = value;
-                    this.RaisePropertyChanged("id_iss_type");
+            set {
+                if ((this._id_iss_type.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_iss_type.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_iss_type;
+                this._id_iss_type = value;
+                this.RaisePropertyChanged("id_iss_type");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
@@ -234,20 +235,20 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
-        public short? id_data_feed_group
-        {
-            get
-            {
+        public Nullable<short> id_data_feed_group {
+            get {
                 return this._id_data_feed_group;
             }
-            set
-            {
-                if ((this._id_data_feed_group != value))
-                {
-                    this._id_data_feed_group = value;
-                    this.RaisePropertyChanged("id_data_feed_group");
+            set {
+                if ((this._id_data_feed_group.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_data_feed_group.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_data_feed_group;
+                this._id_data_feed_group = value;
+                this.RaisePropertyChanged("id_data_feed_group");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
@@ -266,22 +267,20 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
-        public int? id_currency
-        {
-            get
-            {
+        public Nullable<int> id_currency {
+            get {
                 return this._id_currency;
             }
-            set
-            {
-                // Same lifted comparison for int?. A change from 7 to null, or from null to 7,
-                // raises "id_currency".
-                if ((this._id_currency != value))
-                {
-                    this._id_currency = value;
-                    this.RaisePropertyChanged("id_currency");
+            set {
+                if ((this._id_currency.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_currency.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_currency;
+                this._id_currency = value;
+                this.RaisePropertyChanged("id_currency");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
@@ -415,22 +414,24 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
+        /// <summary>
+        /// Because HasValue is compared as well as the value, archive treats null and false as
+        /// distinct states and notifies on a change between them.
+        /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(Order=18)]
-        public bool? archive
-        {
-            get
-            {
+        public Nullable<bool> archive {
+            get {
                 return this._archive;
             }
-            set
-            {
-                // A change from null to false raises "archive", because the lifted != treats null
-                // as unequal to both false and true.
-                if ((this._archive != value))
-                {
-                    this._archive = value;
-                    this.RaisePropertyChanged("archive");
+            set {
+                if ((this._archive.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._archive.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.archive;
+                this._archive = value;
+                this.RaisePropertyChanged("archive");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=19)]
@@ -529,20 +530,20 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=25)]
-        public short? id_exchange_tree
-        {
-            get
-            {
+        public Nullable<short> id_exchange_tree {
+            get {
                 return this._id_exchange_tree;
             }
-            set
-            {
-                if ((this._id_exchange_tree != value))
-                {
-                    this._id_exchange_tree = value;
-                    this.RaisePropertyChanged("id_exchange_tree");
+            set {
+                if ((this._id_exchange_tree.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_exchange_tree.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_exchange_tree;
+                this._id_exchange_tree = value;
+                this.RaisePropertyChanged("id_exchange_tree");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=26)]
@@ -561,20 +562,20 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=27)]
-        public short? id_cntry
-        {
-            get
-            {
+        public Nullable<short> id_cntry {
+            get {
                 return this._id_cntry;
             }
-            set
-            {
-                if ((this._id_cntry != value))
-                {
-                    this._id_cntry = value;
-                    this.RaisePropertyChanged("id_cntry");
+            set {
+                if ((this._id_cntry.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._id_cntry.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.id_cntry;
+                this._id_cntry = value;
+                this.RaisePropertyChanged("id_cntry");
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute(Order=28)]
@@ -611,36 +612,36 @@ namespace Elrolor.Busines.Model
                 }
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=30)]
-        public int? finmarket_id
-        {
-            get
-            {
-                return this._finmarket_id;
+        public Nullable<int> finmarket_id {
+            get {
+                return _finmarket_id;
             }
-            set
-            {
-                if ((this._finmarket_id != value))
-                {
-                    this._finmarket_id = value;
-                    this.RaisePropertyChanged("finmarket_id");
+            set {
+                if ((this._finmarket_id.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._finmarket_id.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.finmarket_id;
+                this._finmarket_id = value;
+                this.RaisePropertyChanged("finmarket_id");
             }
         }
+        
         [System.Runtime.Serialization.DataMemberAttribute(Order=31)]
-        public bool? if_main
-        {
-            get
-            {
-                return this._if_main;
+        public Nullable<bool> if_main {
+            get {
+                return _if_main;
             }
-            set
-            {
-                if ((this._if_main != value))
-                {
-                    this._if_main = value;
-                    this.RaisePropertyChanged("if_main");
+            set {
+                if ((this._if_main.GetValueOrDefault() == value.GetValueOrDefault()
+                            && (this._if_main.HasValue == value.HasValue))) {
+                    return;
                 }
+                _ = this.if_main;
+                this._if_main = value;
+                this.RaisePropertyChanged("if_main");
             }
         }
         /// <summary>

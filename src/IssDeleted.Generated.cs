@@ -16,7 +16,7 @@ namespace Elrolor.Busines.Model
     [System.Runtime.Serialization.DataContractAttribute()]
     [Description("Удаленный инструмент")]
     
-    public class IssDeleted: ELROLORObjectBase
+    public partial class IssDeleted: ELROLORObjectBase
     {
        
         private int _id;

@@ -24,7 +24,7 @@ namespace Elrolor.Busines.Model
     [System.Runtime.Serialization.DataContractAttribute()]
     [Description("Расписание торгов группы (обычно секции на торговой площадке) инструментов. Получается из ISS_PACK.GetDict для курсора iss_hours")]
     
-    public class IssMarketHour: ELROLORObjectBase
+    public partial class IssMarketHour: ELROLORObjectBase
     {
        
         private int _id;

@@ -27,7 +27,7 @@ using System.Runtime.Serialization;
     [Serializable]
 	[DataContract]
 	[Description("Шаблоны экранов для инструментов")]
-    public class IssScreenTemplate : ELROLORObjectBase
+    public partial class IssScreenTemplate : ELROLORObjectBase
     {
         #region public IssScreenTemplate()
         
@@ -46,57 +46,51 @@ using System.Runtime.Serialization;
 		private int _id;		// id
 		private string _name;		// name
 		private string _name_full;		// name_full
-
-		/// <summary>
-		/// id
-		/// </summary>
-		[DataMember(Order=1)]
-		public int id
-		{
-			get { return _id; }
-			set
-			{
-				// Assigning an equal value returns before the store and the notification. String
-				// == compares content, so setting the same text again, or null over null, raises
-				// nothing.
-				if (_id == value) return;
-				_id = value;
-				RaisePropertyChanged(PropertyNames.id);
-			}
-		
-		}
-
-		/// <summary>
-		/// name
-		/// </summary>
-		[DataMember(Order=2)]
-		public string name
-		{
-			get { return _name; }
-			set
-			{
-				if (_name == value) return;
-				_name = value;
-				RaisePropertyChanged(PropertyNames.name);
-			}
-		
-		}
-
-		/// <summary>
-		/// name_full
-		/// </summary>
-		[DataMember(Order=3)]
-		public string name_full
-		{
-			get { return _name_full; }
-			set
-			{
-				if (_name_full == value) return;
-				_name_full = value;
-				RaisePropertyChanged(PropertyNames.name_full);
-			}
-		
-		}
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int id {
+            get {
+                return this._id;
+            }
+            set {
+                if ((this._id == value)) {
+                    return;
+                }
+                _ = this.id;
+                this._id = value;
+                this.RaisePropertyChanged("id");
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string name {
+            get {
+                return this._name;
+            }
+            set {
+                // A value-equal string returns early, so no notification is raised. Null and empty
+                // count as distinct values.
+                if ((this._name != value)) {
+                    _ = this.name;
+                    this._name = value;
+                    this.RaisePropertyChanged("name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string name_full {
+            get {
+                return this._name_full;
+            }
+            set {
+                if ((this._name_full != value)) {
+                    _ = this.name_full;
+                    this._name_full = value;
+                    this.RaisePropertyChanged("name_full");
+                }
+            }
+        }
 		
 		#endregion
 		
@@ -114,22 +108,25 @@ using System.Runtime.Serialization;
 			
 			return newInstance;
 		}
-
-		public override void CopyTo(object toInstanceObj)
-		{
-			if (toInstanceObj == null)
-				throw new ArgumentNullException("toInstance");
-				
-			if (!(toInstanceObj is IssScreenTemplate))
-				throw new ArgumentOutOfRangeException("toInstance", "can assign only to instance of same type");
-				
-			var toInstance = (IssScreenTemplate) toInstanceObj;
-			
-			toInstance.id = this.id;
-			toInstance.name = this.name;
-			toInstance.name_full = this.name_full;
-
-		}
+        
+        /// <summary>
+        /// Copy all values from current instance to another instance<br/>
+        /// </summary>
+        /// <param name="toInstanceObj">instance where all values from current instance will be assigned to<br/></param>
+        public override void CopyTo(object toInstanceObj) {
+            // Null is rejected, and so is any object that is not an IssScreenTemplate, before
+            // anything is copied.
+            if ((toInstanceObj == null)) {
+                throw new System.ArgumentNullException("toInstance");
+            }
+            if ((toInstanceObj is IssScreenTemplate == false)) {
+                throw new System.ArgumentOutOfRangeException("toInstance", "can assign only to instance of same type");
+            }
+            IssScreenTemplate toInstance = ((IssScreenTemplate)(toInstanceObj));
+            toInstance.id = this.id;
+            toInstance.name = this.name;
+            toInstance.name_full = this.name_full;
+        }
 		#endregion
 		
 		#region PropertyNames

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContract]
     [Description("Instrument Subscription")]
-	public class IssSubscriptionRow : ELROLORObjectBase
+	public partial class IssSubscriptionRow : ELROLORObjectBase
     {
 		#region Constructors
 

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContract]
     [Description("Тип инструментов")]
-	public class IssType : ELROLORObjectBase
+	public partial class IssType : ELROLORObjectBase
     {
 		#region Constructors
 

@@ -27,7 +27,7 @@ using System.Runtime.Serialization;
     [Serializable]
 	[DataContract]
 	[Description("Связка тип инструмента (IssType) - шаблон экрана (IssScreenTemplate)")]
-    public class IssTypeXrefIssScreenTemplate : ELROLORObjectBase
+    public partial class IssTypeXrefIssScreenTemplate : ELROLORObjectBase
     {
         #region public IssTypeXrefIssScreenTemplate()
         

@@ -27,7 +27,7 @@ using System.Runtime.Serialization;
     [Serializable]
 	[DataContract]
 	[Description("Связка инструмент (Iss) - шаблон экрана (IssScreenTemplate)")]
-    public class IssXrefIssScreenTemplate : ELROLORObjectBase
+    public partial class IssXrefIssScreenTemplate : ELROLORObjectBase
     {
         #region public IssXrefIssScreenTemplate()
         

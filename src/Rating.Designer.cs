@@ -7,7 +7,7 @@ namespace Elrolor.Busines.Model {
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     [global::System.ComponentModel.DescriptionAttribute("Рейтинг инструмента или компании")]
-    public class Rating : Elrolor.Busines.Model.ELROLORObjectBase {
+    public partial class Rating : Elrolor.Busines.Model.ELROLORObjectBase {
         
         private int _Id;
         

@@ -7,7 +7,7 @@ namespace Elrolor.Busines.Model {
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     [global::System.ComponentModel.DescriptionAttribute("Значение рейтинга, выданного агентством")]
-    public class RatingValue : Elrolor.Busines.Model.ELROLORObjectBase {
+    public partial class RatingValue : Elrolor.Busines.Model.ELROLORObjectBase {
         
         private string _CodeName;
         

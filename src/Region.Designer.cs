@@ -7,7 +7,7 @@ namespace Elrolor.Busines.Model {
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     [global::System.ComponentModel.DescriptionAttribute("Регион")]
-    public class Region : Elrolor.Busines.Model.ELROLORObjectBase {
+    public partial class Region : Elrolor.Busines.Model.ELROLORObjectBase {
         
         private int _id;
         

@@ -7,7 +7,7 @@ namespace Elrolor.Busines.Model {
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
     [global::System.ComponentModel.DescriptionAttribute("История открытых экранов с путями до файлов")]
-    public class ScreenHistory : Elrolor.Busines.Model.ELROLORObjectBase {
+    public partial class ScreenHistory : Elrolor.Busines.Model.ELROLORObjectBase {
         
         private int _ScreenHistoryId;
         

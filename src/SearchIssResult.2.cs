@@ -11,7 +11,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DescriptionAttribute("Результат поиска инструмента")]
     [DataContractAttribute]
-    public class SearchIssResult : ELROLORObjectBase
+    public partial class SearchIssResult : ELROLORObjectBase
     {
         /// <summary>
         /// Each field backs one DataMember property; the property setter raises a change

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContractAttribute]
     [DescriptionAttribute("Описание синтетического инструмента")]
-    public class SyntheticIss : ELROLORObjectBase
+    public partial class SyntheticIss : ELROLORObjectBase
     {
         /// <summary>
         /// Six members: identity, description text with its hash, version, a session marker and an

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContractAttribute]
     [DescriptionAttribute("Условия торговли")]
-    public class Terms : ELROLORObjectBase
+    public partial class Terms : ELROLORObjectBase
     {
         /// <summary>
         /// Three strings, all null until assigned; the setters accept null and store it as given.

@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model
     [Serializable]
     [DataContractAttribute]
     [DescriptionAttribute("Биржа или иной источник информации о торгах")]
-    public class TradeSite : ELROLORObjectBase
+    public partial class TradeSite : ELROLORObjectBase
     {
         /// <summary>
         /// id is Int16, matching the Nullable&lt;short&gt; IdTradeSite used by search results;

@@ -13,7 +13,7 @@ namespace Elrolor.Busines.Model
   [global::System.Serializable]
   [DataContract]
   [Description("Параметры рассчета G-curve")]
-  public class ZeroCouponCurve : ELROLORObjectBase
+  public partial class ZeroCouponCurve : ELROLORObjectBase
   {
 		/// <summary>
 		/// конструктор по умолчанию
