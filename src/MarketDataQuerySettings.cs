@@ -35,18 +35,23 @@ namespace Elrolor.Busines.Model
 	[Serializable()]
 	[DataContract()]
 	[Description("Настройки загрузки MarketData данных, заданных юзером ЭФиР клиента")]
-	public class MarketDataQuerySettings : ELROLORObjectBase, IEquatable<MarketDataQuerySettings>
+	public partial class MarketDataQuerySettings : ELROLORObjectBase, IEquatable<MarketDataQuerySettings>
 	{
-		
-		#region "NameValueCollection-based serialization"
-		/// <summary>
-		/// Lets HttpUtility.ParseQueryString split and URL-decode the raw text, then leaves every
-		/// key lookup and default to FromQuery.
-		/// </summary>
-		public static MarketDataQuerySettings FromQueryString(string rawQuery)
-		{
-			return FromQuery(HttpUtility.ParseQueryString(rawQuery));
-		}
+    #region Переопределенные методы
+
+    /// <summary>
+    /// Получить объект по строке QueryString.
+    /// </summary>
+    /// <param name="rawQuery"></param>
+    /// <returns></returns>
+    public static MarketDataQuerySettings FromQueryString(string rawQuery) {
+      // The query string is parsed by the project's own HttpUtility in the _Internal namespace,
+      // not System.Web; FromQuery then reads its keys in lower case.
+      var queryStringStorage = Elrolor.Busines.Model._Internal.HttpUtility.ParseQueryString(rawQuery);
+      var result = FromQuery(queryStringStorage);
+			
+      return result;
+    }
 		
 		/// <summary>
 		/// A missing key falls back to a default: Freq to 0, each flag to false and QuerySource to
@@ -177,134 +182,96 @@ namespace Elrolor.Busines.Model
 		private bool _ShowAfterEnd;
 		private bool _ShowHolidays;
 		private MarketDataQuerySource _QuerySource;
-		/// <summary>
-		/// Период.
-		/// </summary>
-		[DataMember(Order = 1)]
-		public int Freq {
-			get {
-				return _Freq;
-			}
-			// Assigning the current value returns early with no PropertyChanged event, so
-			// FromQuery and CopyTo only notify for values that differ from what the target already
-			// holds.
-			set {
-				if ((_Freq == value)) {
-					return;
-				}
-				var oldValue = this.Freq;
-				_Freq = value;
-				RaisePropertyChanged("Freq");
-			}
-		}
-		
-		/// <summary>
-		/// Показывать предторговый период.
-		/// </summary>
-		[DataMember(Order = 2)]
-		public bool ShowBeforeTorg {
-			get {
-				return _ShowBeforeTorg;
-			}
-			set {
-				if ((_ShowBeforeTorg == value)) {
-					return;
-				}
-				var oldValue = this.ShowBeforeTorg;
-				_ShowBeforeTorg = value;
-				RaisePropertyChanged("ShowBeforeTorg");
-			}
-		}
-		
-		/// <summary>
-		/// Показывать посттоговый период.
-		/// </summary>
-		[DataMember(Order = 3)]
-		public bool ShowAfterTorg {
-			get {
-				return _ShowAfterTorg;
-			}
-			set {
-				if ((_ShowAfterTorg == value)) {
-					return;
-				}
-				var oldValue = this.ShowAfterTorg;
-				_ShowAfterTorg = value;
-				RaisePropertyChanged("ShowAfterTorg");
-			}
-		}
-		
-		/// <summary>
-		/// Показывать данные до начала торговли.
-		/// </summary>
-		[DataMember(Order = 4)]
-		public bool ShowBeforeBegin {
-			get {
-				return _ShowBeforeBegin;
-			}
-			set {
-				if ((_ShowBeforeBegin == value)) {
-					return;
-				}
-				var oldValue = this.ShowBeforeBegin;
-				_ShowBeforeBegin = value;
-				RaisePropertyChanged("ShowBeforeBegin");
-			}
-		}
-		
-		/// <summary>
-		/// Показывать данные после окончания торговли.
-		/// </summary>
-		[DataMember(Order = 5)]
-		public bool ShowAfterEnd {
-			get {
-				return _ShowAfterEnd;
-			}
-			set {
-				if ((_ShowAfterEnd == value)) {
-					return;
-				}
-				var oldValue = this.ShowAfterEnd;
-				_ShowAfterEnd = value;
-				RaisePropertyChanged("ShowAfterEnd");
-			}
-		}
-		
-		/// <summary>
-		/// Показывать данные для праздничных дней.
-		/// </summary>
-		[DataMember(Order = 6)]
-		public bool ShowHolidays {
-			get {
-				return _ShowHolidays;
-			}
-			set {
-				if ((_ShowHolidays == value)) {
-					return;
-				}
-				var oldValue = this.ShowHolidays;
-				_ShowHolidays = value;
-				RaisePropertyChanged("ShowHolidays");
-			}
-		}
-		
-		/// <summary>
-		/// Источник данных.
-		/// </summary>
-		[DataMember(Order = 7)]
-		public MarketDataQuerySource QuerySource {
-			get {
-				return _QuerySource;
-			}
-			set {
-				if ((_QuerySource == value)) {
-					return;
-				}
-				var oldValue = this.QuerySource;
-				_QuerySource = value;
-				RaisePropertyChanged("QuerySource");
-			}
-		}
+
+    #endregion
+
+    #region Свойства
+
+    /// <summary> Частота в миллисекундах </summary>
+    [DataMemberAttribute(Order = 1)]
+    public int Freq {
+      get { return this._Freq; }
+      set {
+        // Assigning the same value raises no PropertyChanged. oldValue is captured but never
+        // passed on.
+        if (this._Freq == value) return;
+        var oldValue = this.Freq;
+        this._Freq = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.Freq);
+      }
+    }
+
+    /// <summary> Показываем до начала Торгов </summary>
+    [DataMemberAttribute(Order = 2)]
+    public bool ShowBeforeTorg {
+      get { return this._ShowBeforeTorg; }
+      set {
+        if (this._ShowBeforeTorg == value) return;
+        var oldValue = this.ShowBeforeTorg;
+        this._ShowBeforeTorg = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowBeforeTorg);
+      }
+    }
+
+    /// <summary> Показываем после окончания Торгов </summary>
+    [DataMemberAttribute(Order = 3)]
+    public bool ShowAfterTorg {
+      get { return this._ShowAfterTorg; }
+      set {
+        if (this._ShowAfterTorg == value) return;
+        var oldValue = this.ShowAfterTorg;
+        this._ShowAfterTorg = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowAfterTorg);
+      }
+    }
+
+    /// <summary> Показываем до начала дня </summary>
+    [DataMemberAttribute(Order = 4)]
+    public bool ShowBeforeBegin {
+      get { return this._ShowBeforeBegin; }
+      set {
+        if (this._ShowBeforeBegin == value) return;
+        var oldValue = this.ShowBeforeBegin;
+        this._ShowBeforeBegin = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowBeforeBegin);
+      }
+    }
+
+    /// <summary> Показываем после окончания дня </summary>
+    [DataMemberAttribute(Order = 5)]
+    public bool ShowAfterEnd {
+      get { return this._ShowAfterEnd; }
+      set {
+        if (this._ShowAfterEnd == value) return;
+        var oldValue = this.ShowAfterEnd;
+        this._ShowAfterEnd = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowAfterEnd);
+      }
+    }
+
+    /// <summary> Показываем выходные дни </summary>
+    [DataMemberAttribute(Order = 6)]
+    public bool ShowHolidays {
+      get { return this._ShowHolidays; }
+      set {
+        if (this._ShowHolidays == value) return;
+        var oldValue = this.ShowHolidays;
+        this._ShowHolidays = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowHolidays);
+      }
+    }
+
+    /// <summary> Откуда запрашиваем данные </summary>
+    [DataMemberAttribute(Order = 7)]
+    public MarketDataQuerySource QuerySource {
+      get { return this._QuerySource; }
+      set {
+        if (this._QuerySource == value) return;
+        var oldValue = this.QuerySource;
+        this._QuerySource = value;
+        RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.QuerySource);
+      }
+    }
 		#endregion
 
 		#region "Clone and CopyTo"

@@ -7,8 +7,9 @@ namespace Elrolor.Busines.Model
     {
         /// <summary>
         /// Источник запроса неизвестен
+        /// Unknown is the zero default, meaning the source was never set.
         /// </summary>
-        Unknown,
+        Unknown = 0,
         /// <summary>
         /// Клиентский график сделок и цен слева (торговые и мгновенные цены)
         /// </summary>
