@@ -5,7 +5,7 @@ namespace Elrolor.Busines.Model {
   /// <summary>
   /// Класс для работы с XML метаданными.
   /// </summary>
-  public static class Metadata {
+  public static partial class Metadata {
     /// <summary>
     /// Получить XML метаданные.
     /// </summary>

@@ -8,12 +8,7 @@ using System.Xml.Serialization;
 
 namespace Elrolor.Busines.Model
 {
-	public static class Metadata
+	public static partial class Metadata
 	{
-		public static Stream GetXMLMetadata()
-		{
-			var metadataResourceName = typeof(Metadata).Namespace + ".Objects.xml";
-			return typeof(Metadata).Assembly.GetManifestResourceStream(metadataResourceName);
-		}
 	}
 }

@@ -1,17 +1,14 @@
-namespace Elrolor.Busines.Model.MainMenu {
-    using System.Xml.Serialization;
-    
-    
-    /// <remarks/>
+using System;
+using System.Xml.Serialization;
+
+namespace Elrolor.Busines.Model.MainMenu
+{
+    [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    public enum ItemTypeSeparator {
-        
-        /// <remarks/>
-        False,
-        
-        /// <remarks/>
-        True,
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public enum ItemTypeSeparator
+    {
+        False = 0,
+        True = 1,
     }
 }

@@ -291,33 +291,4 @@ namespace Elrolor.Busines.Model.MainMenu
             }
         }
     }
-
-    public static class ElrolorMainMenu
-    {
-        public static mainMenu FromString(string xml)
-        {
-          var serializer = new XmlSerializer(typeof(mainMenu));
-          using (StringReader reader = new StringReader(xml))
-          {
-            return (mainMenu) serializer.Deserialize(reader);
-          }
-        }
-
-        public static string AsString(mainMenu obj)
-        {
-          XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
-          ns.Add("", "");
-          var serializer = new XmlSerializer(typeof(mainMenu));
-          using (StringWriter writer = new StringWriter())
-          {
-            serializer.Serialize(writer, obj, ns);
-            return writer.GetStringBuilder().ToString();
-          }
-        }
-
-        public static string GetMainMenuXsd(Version clientVersion)
-        {
-            return Properties.Resources.MainMenuXSD;
-        }
-    }
 }
