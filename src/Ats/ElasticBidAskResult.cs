@@ -122,9 +122,9 @@ namespace Elrolor.Busines.Model.Ats
 
             if (Data != null)
             {
-                // XOR over the items does not depend on their order, which matches the set
-                // comparison in Equals. A null Data and an empty array give the same hash.
-                result = Data.Aggregate(result, (current, item) => current ^ (item.GetHashCode()*397));
+                // XOR over the distinct items does not depend on their order or repeats, which
+                // matches the set comparison in Equals. A null Data and an empty array give the same hash.
+                result = Data.Distinct().Aggregate(result, (current, item) => current ^ (item.GetHashCode()*397));
             }
 
             return result;

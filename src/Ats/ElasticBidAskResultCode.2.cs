@@ -1,5 +1,4 @@
 using System.Data.Common;
-using Elrolor.Busines.Model.StaticData;
 
 namespace Elrolor.Busines.Model.Ats
 {

@@ -126,9 +126,9 @@ namespace Elrolor.Busines.Model.Ats
                 ^ (MaxPriceToStop ?? decimal.Zero).GetHashCode() * 397;
             if (ElasticData != null)
             {
-                // XOR does not depend on order, so arrays that hold the same points in another
-                // order hash alike, in line with the set comparison in Equals.
-                hash = ElasticData.Aggregate(hash, (current, item) => current ^ item.GetHashCode() * 397);
+                // XOR over the distinct points does not depend on order or repeats, in line with
+                // the set comparison in Equals.
+                hash = ElasticData.Distinct().Aggregate(hash, (current, item) => current ^ item.GetHashCode() * 397);
             }
             return hash;
         }
