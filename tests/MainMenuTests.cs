@@ -57,9 +57,15 @@ public class MainMenuTests
     {
         using (var stream = Metadata.GetXMLMetadata())
         {
-            var names = XDocument.Load(stream).Root.Elements("object").Select(o => (string)o.Attribute("name")).ToList();
-            Assert.Contains(typeof(Currency).FullName, names);
-            Assert.Contains(typeof(MarketData).FullName, names);
+            var objects = XDocument.Load(stream).Root.Elements("object").ToDictionary(o => (string)o.Attribute("name"));
+            foreach (var row in Elrolor.Busines.Model.Tests.EntityJobTests.Entities())
+            {
+                var type = typeof(Metadata).Assembly.GetType((string)row[0]);
+                Assert.True(objects.ContainsKey(type.FullName), type.FullName + " missing");
+                var listed = objects[type.FullName].Elements("property").Select(p => (string)p.Attribute("name") + ":" + (string)p.Attribute("type"));
+                var declared = type.GetProperties().Select(p => p.Name + ":" + (Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType).Name);
+                Assert.Equal(declared, listed);
+            }
         }
     }
 }
