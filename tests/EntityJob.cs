@@ -12,7 +12,7 @@ namespace Elrolor.Busines.Model.Tests
 {
     /// <summary>
     /// The job every entity class on ELROLORObjectBase shares: change notification on change only,
-    /// Clone, CopyTo (and its error onto another type) and PropertyNames.AllNames.
+    /// Clone, CopyTo (and its errors onto null or another type) and PropertyNames.AllNames.
     /// </summary>
     public static class EntityJob
     {
@@ -66,6 +66,7 @@ namespace Elrolor.Busines.Model.Tests
             foreach (var p in Settable(type))
                 Assert.True(ValueEquals(p.GetValue(entity), p.GetValue(copy)), type.Name + "." + p.Name + " not copied");
             Assert.Throws<ArgumentOutOfRangeException>(() => entity.CopyTo(new object()));
+            Assert.Throws<ArgumentNullException>(() => entity.CopyTo(null));
 
             var names = type.GetNestedType("PropertyNames");
             if (names != null)

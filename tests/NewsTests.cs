@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using Elrolor.Busines.Model.Configuration;
 using Elrolor.Busines.Model.News;
 using Xunit;
 
@@ -23,13 +21,5 @@ public class NewsTests
         new SearchNewsReply { Warning = "none found" }.CopyTo(target);
         Assert.Same(kept, target.Result);
         Assert.Equal("none found", target.Warning);
-    }
-
-    [Fact]
-    public void CopyToNullIsRefused()
-    {
-        var address = new EndpointAddress { Name = "feed", Uri = "http://localhost:8080/feed", Priority = 1, Type = EndpointAddressType.DataHub };
-        Assert.Throws<ArgumentNullException>(() => address.CopyTo(null));
-        Assert.Throws<ArgumentNullException>(() => new SearchNewsRequest { Text = "bonds" }.CopyTo(null));
     }
 }
