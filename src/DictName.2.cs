@@ -1,5 +1,3 @@
-using Elrolor.Busines.Model.StaticData;
-
 namespace Elrolor.Busines.Model
 {
     /// <summary>
