@@ -2,7 +2,8 @@
  * Holds one trading schedule whose day lists and session intervals arrive as semicolon-separated
  * text in the business, holidays, intervals, preIntervals and postIntervals properties. Read-only
  * properties parse that text on first access through ParseDateString and ParseIntervalsString and
- * keep each result in a private field, so later reads return the same collection. TimeZone
+ * keep each result in a private field, so later reads return the same collection until that text
+ * is set again. TimeZone
  * resolves tzWinName through a static dictionary that all instances share, guarded by a lock.
  * Clone and CopyTo carry only the text and scalar values, so a copy parses its own lists again
  * when they are first read.
@@ -65,8 +66,8 @@ namespace Elrolor.Busines.Model
         private ReadOnlyCollection<DateTime> _holidaysList;
     
         /// <summary>
-        /// A null value in any of these list fields means the text has not been parsed yet. CopyTo
-        /// and Clone leave them null in the target.
+        /// A null value in any of these list fields means the text has not been parsed since it was
+        /// last changed; each text setter sets its list field back to null.
         /// </summary>
         private ReadOnlyCollection<Interval> _intervalList;
     
@@ -197,8 +198,8 @@ namespace Elrolor.Busines.Model
             }
         }
         /// <summary>
-        /// Parses business on the first read and caches the result. Because the cached value is
-        /// never null, an empty result is also parsed only once. A format error is thrown on every
+        /// Parses business on the first read and caches the result until business changes. Because
+        /// the cached value is never null, an empty result is also parsed only once. A format error is thrown on every
         /// read until the text parses.
         /// </summary>
         [XmlIgnore]
@@ -346,6 +347,7 @@ namespace Elrolor.Busines.Model
                 if ((this._intervals != value))
                 {
                     this._intervals = value;
+                    this._intervalList = null;
                     this.RaisePropertyChanged("intervals");
                 }
             }
@@ -362,6 +364,7 @@ namespace Elrolor.Busines.Model
                 if ((this._preIntervals != value))
                 {
                     this._preIntervals = value;
+                    this._preintervalList = null;
                     this.RaisePropertyChanged("preIntervals");
                 }
             }
@@ -378,6 +381,7 @@ namespace Elrolor.Busines.Model
                 if ((this._postIntervals != value))
                 {
                     this._postIntervals = value;
+                    this._postitervalList = null;
                     this.RaisePropertyChanged("postIntervals");
                 }
             }
@@ -394,6 +398,7 @@ namespace Elrolor.Busines.Model
                 if ((this._business != value))
                 {
                     this._business = value;
+                    this._businessList = null;
                     this.RaisePropertyChanged("business");
                 }
             }
@@ -410,6 +415,7 @@ namespace Elrolor.Busines.Model
                 if ((this._holidays != value))
                 {
                     this._holidays = value;
+                    this._holidaysList = null;
                     this.RaisePropertyChanged("holidays");
                 }
             }
@@ -473,8 +479,8 @@ namespace Elrolor.Busines.Model
                 throw new ArgumentOutOfRangeException("toInstance", "can assign only to instance of same type");
             }
             var toInstance = (IssMarketHour)toInstanceObj;
-            // Only the ten data-contract values are assigned, through the target's setters. Any
-            // lists or time zone that the target has already cached stay as they were.
+            // Only the ten data-contract values are assigned, through the target's setters, so a
+            // changed text drops the list that the target had parsed from its old text.
             toInstance.id = this.id;
             toInstance.date_from = this.date_from;
             toInstance.date_to = this.date_to;

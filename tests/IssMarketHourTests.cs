@@ -26,6 +26,12 @@ public class IssMarketHourTests
         Assert.Same(hour.Intervals, hour.Intervals);
         Assert.Equal(TimeSpan.Zero, hour.TimeZone.BaseUtcOffset);
         Assert.Empty(new IssMarketHour().BusinessList);
+
+        hour.business = "20240104";
+        Assert.Equal(new[] { new DateTime(2024, 1, 4) }, hour.BusinessList);
+        new IssMarketHour { intervals = "11:00-12:00" }.CopyTo(hour);
+        Assert.Equal(new TimeSpan(11, 0, 0), Assert.Single(hour.Intervals).From);
+        Assert.Empty(hour.HolidayList);
     }
 
     [Fact]

@@ -43,8 +43,9 @@ namespace Elrolor.Busines.Model._Internal {
                 var ilGenerator = method.GetILGenerator();
                 ilGenerator.DeclareLocal(typeof(object));
                 ilGenerator.Emit(OpCodes.Ldarg_0);
-                ilGenerator.Emit(OpCodes.Castclass, propertyInfo.DeclaringType);
-                ilGenerator.EmitCall(OpCodes.Callvirt, getMethod, null);
+                // A struct's getter is called on the address of the boxed value.
+                ilGenerator.Emit(propertyInfo.DeclaringType.IsClass ? OpCodes.Castclass : OpCodes.Unbox, propertyInfo.DeclaringType);
+                ilGenerator.EmitCall(propertyInfo.DeclaringType.IsClass ? OpCodes.Callvirt : OpCodes.Call, getMethod, null);
 
                 // Value-type results are boxed to fit the object return type.
                 if (!propertyInfo.PropertyType.IsClass) {
@@ -87,7 +88,8 @@ namespace Elrolor.Busines.Model._Internal {
                 if (propertyInfo.DeclaringType.IsClass) {
                     ilGenerator.Emit(OpCodes.Castclass, propertyInfo.DeclaringType);
                 } else {
-                    ilGenerator.Emit(OpCodes.Unbox_Any, propertyInfo.DeclaringType);
+                    // The address of the boxed struct, so the setter changes the target itself.
+                    ilGenerator.Emit(OpCodes.Unbox, propertyInfo.DeclaringType);
                 }
 
                 ilGenerator.Emit(OpCodes.Ldarg_1);
@@ -100,7 +102,7 @@ namespace Elrolor.Busines.Model._Internal {
                     ilGenerator.Emit(OpCodes.Unbox_Any, propertyInfo.PropertyType);
                 }
 
-                ilGenerator.EmitCall(OpCodes.Callvirt, setMethod, null);
+                ilGenerator.EmitCall(propertyInfo.DeclaringType.IsClass ? OpCodes.Callvirt : OpCodes.Call, setMethod, null);
                 ilGenerator.Emit(OpCodes.Ret);
 
                 GenericSetter setter = (GenericSetter)method.CreateDelegate(typeof(GenericSetter));
