@@ -3,8 +3,8 @@
  * text in the business, holidays, intervals, preIntervals and postIntervals properties. Read-only
  * properties parse that text on first access through ParseDateString and ParseIntervalsString and
  * keep each result in a private field, so later reads return the same collection until that text
- * is set again. TimeZone
- * resolves tzWinName through a static dictionary that all instances share, guarded by a lock.
+ * is set again. TimeZone resolves tzWinName through a static dictionary that all instances share,
+ * guarded by a lock.
  * Clone and CopyTo carry only the text and scalar values, so a copy parses its own lists again
  * when they are first read.
  */
@@ -199,8 +199,8 @@ namespace Elrolor.Busines.Model
         }
         /// <summary>
         /// Parses business on the first read and caches the result until business changes. Because
-        /// the cached value is never null, an empty result is also parsed only once. A format error is thrown on every
-        /// read until the text parses.
+        /// the cached value is never null, an empty result is also parsed only once. A format error
+        /// is thrown on every read until the text parses.
         /// </summary>
         [XmlIgnore]
         public ReadOnlyCollection<DateTime> BusinessList
