@@ -69,9 +69,9 @@ namespace Elrolor.Busines.Model.Ats
                          ^ this.ResultCode.GetHashCode() * 397;
             if (this.Data != null)
             {
-                // XOR makes the hash independent of item order, in line with the set comparison in
-                // Equals.
-                result = this.Data.Aggregate(result, (current, item) => current ^ item.GetHashCode() * 397);
+                // XOR over the distinct items makes the hash independent of item order and repeats,
+                // in line with the set comparison in Equals.
+                result = this.Data.Distinct().Aggregate(result, (current, item) => current ^ item.GetHashCode() * 397);
             }
             return result;
         }

@@ -64,9 +64,10 @@ namespace Elrolor.Busines.Model.Ats
             result = result ^ (MinPriceToStop.GetHashCode() * 397);
             result = result ^ (MaxPriceToStop.GetHashCode() * 397);
 
-            // XOR does not depend on item order, matching the set comparison in Equals.
+            // XOR over the distinct points does not depend on order or repeats, matching the set
+            // comparison in Equals.
             if(ElasticData!=null)
-                return ElasticData.Aggregate(result, (current, item) => current ^ (item.GetHashCode() * 397));
+                return ElasticData.Distinct().Aggregate(result, (current, item) => current ^ (item.GetHashCode() * 397));
             return result;
         }
 
