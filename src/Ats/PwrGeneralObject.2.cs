@@ -19,7 +19,7 @@ namespace Elrolor.Busines.Model.Ats
 
         public override int GetHashCode()
         {
-            return this.EntityId.GetHashCode() ^ (this.Id.GetHashCode() * 397);
+            return this.EntityId.GetHashCode() ^ ((this.Id ?? "").GetHashCode() * 397);
         }
 
         public override string ToString()
