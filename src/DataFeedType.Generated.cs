@@ -111,10 +111,10 @@ namespace Elrolor.Busines.Model
                 }
                 // The hook names here differ in spelling from the pattern used for other
                 // properties and must match the partial declarations below.
-                this.Onuse_for_graphhanging(value);
+                this.Onuse_for_graphChanging(value);
                 this._use_for_graph = value;
                 this.RaisePropertyChanged("use_for_graph");
-                this.Onuse_for_graphhanged();
+                this.Onuse_for_graphChanged();
             }
         }
         
@@ -190,8 +190,8 @@ namespace Elrolor.Busines.Model
         partial void Onname_rusChanged();
         partial void Onname_engChanging(string value);
         partial void Onname_engChanged();
-        partial void Onuse_for_graphhanging(Nullable<short> value);
-        partial void Onuse_for_graphhanged();
+        partial void Onuse_for_graphChanging(Nullable<short> value);
+        partial void Onuse_for_graphChanged();
         partial void Onmax_load_daysChanging(Nullable<int> value);
         partial void Onmax_load_daysChanged();
     }

@@ -22,10 +22,10 @@ namespace Elrolor.Busines.Model
             foreach (DictName dictName in Enum.GetValues(typeof(DictName)))
             {
                 var memInfo = typeof(DictName).GetMember(dictName.ToString());
-                // Indexing atrrs[0] assumes every DictName member carries this attribute; a member
+                // Indexing attrs[0] assumes every DictName member carries this attribute; a member
                 // without it throws during initialization.
-                var atrrs = memInfo[0].GetCustomAttributes(typeof(DictDatabaseNameAttribute), false);
-                var dbNameAttr = atrrs[0] as DictDatabaseNameAttribute;
+                var attrs = memInfo[0].GetCustomAttributes(typeof(DictDatabaseNameAttribute), false);
+                var dbNameAttr = attrs[0] as DictDatabaseNameAttribute;
                 if (dbNameAttr != null)
                 {
                     Dict2DictDbNameMap[dictName] = dbNameAttr.DatabaseName;
@@ -41,8 +41,8 @@ namespace Elrolor.Busines.Model
 				foreach (DictName dictName in Enum.GetValues(typeof(DictName)))
 				{
 					var memInfo = typeof(DictName).GetMember(dictName.ToString());
-					var atrrs = memInfo[0].GetCustomAttributes(typeof(DictDTOTypeAttribute), false);
-					var dtoTypeAttr = atrrs[0] as DictDTOTypeAttribute;
+					var attrs = memInfo[0].GetCustomAttributes(typeof(DictDTOTypeAttribute), false);
+					var dtoTypeAttr = attrs[0] as DictDTOTypeAttribute;
 					if (dtoTypeAttr != null)
 					{
 						Dict2DTOTypeMap[dictName] = dtoTypeAttr.DTOType;
@@ -62,14 +62,12 @@ namespace Elrolor.Busines.Model
 		public static Type GetDictDTOType(DictName dict)
 		{
 			// An unknown dictionary throws KeyNotFoundException instead of returning null.
-			var dtoType = Dict2DTOTypeMap[dict];
-			return dtoType;
+			return Dict2DTOTypeMap[dict];
 		}
 
         public static string GetDictDatabaseName(DictName dict)
         {
-            var dbName = Dict2DictDbNameMap[dict];
-            return dbName;
+            return Dict2DictDbNameMap[dict];
         }
 
 		/// <summary>
@@ -82,8 +80,7 @@ namespace Elrolor.Busines.Model
 
 			if(DTOType2DictMap.ContainsKey(t))
 			{				
-				var fr = Enum.GetName(typeof (DictName), DTOType2DictMap[t]);
-				res = fr;
+				res = Enum.GetName(typeof (DictName), DTOType2DictMap[t]);
 
 			}			
 

@@ -17,7 +17,7 @@ namespace Elrolor.Busines.Model
 {
     public partial class DictionaryMaxDates : ELROLORObjectBase
     {
-    #region Методы, реализующие IClonable
+    #region Методы, реализующие ICloneable
     #endregion
     }
 }

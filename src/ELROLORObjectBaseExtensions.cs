@@ -41,7 +41,7 @@ namespace Elrolor.Busines.Model {
 			var indexes = props.Select(prop => dataTable.Columns.IndexOf(prop.Name)).ToArray();
 
 			foreach (DataRow row in dataTable.Rows) {
-				T emitent = new T();
+				T item = new T();
 				for (int i = 0; i < props.Count; i++) {
 					Object value = row[indexes[i]];
 					// DBNull becomes null; setting null into a non-nullable property such as int
@@ -56,9 +56,9 @@ namespace Elrolor.Busines.Model {
 						// the same on any machine.
 						value = itemType.IsEnum ? Enum.ToObject(itemType, value) : Convert.ChangeType(value, itemType, System.Globalization.CultureInfo.InvariantCulture);
 					}
-					setters[i](emitent, value);
+					setters[i](item, value);
 				}
-				yield return emitent;
+				yield return item;
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace Elrolor.Busines.Model {
 			var indexes = props.Select(prop => dataTable.Columns.IndexOf(prop.Name)).ToArray();
 
 			foreach (DataRow row in dataTable.Rows) {
-				T emitent = new T();
+				T item = new T();
 				for (int i = 0; i < props.Count; i++) {
 					Object value = row[indexes[i]];
 					if (value == DBNull.Value) {
@@ -102,9 +102,9 @@ namespace Elrolor.Busines.Model {
 						}
 						value = itemType.IsEnum ? Enum.ToObject(itemType, value) : Convert.ChangeType(value, itemType, provider);
 					}
-					setters[i](emitent, value);
+					setters[i](item, value);
 				}
-				yield return emitent;
+				yield return item;
 			}
         }
 

@@ -104,13 +104,13 @@ namespace Elrolor.Busines.Model
                                     // Substring throws if an entry is shorter than eight
                                     // characters; the catch below turns that into a
                                     // FormatException.
-                                    var yr = int.Parse(x.Substring(0, 4));
-                                    var mt = int.Parse(x.Substring(4, 2));
-                                    var dt = int.Parse(x.Substring(6, 2));
+                                    var year = int.Parse(x.Substring(0, 4));
+                                    var month = int.Parse(x.Substring(4, 2));
+                                    var day = int.Parse(x.Substring(6, 2));
                                     // The DateTime constructor rejects impossible values, such as
                                     // month 13 or day 31 in a thirty-day month. Valid results have
                                     // midnight as their time and DateTimeKind.Unspecified.
-                                    return new DateTime(yr, mt, dt);
+                                    return new DateTime(year, month, day);
                                 });
                 // Select is lazy. The List constructor enumerates it inside this try block, so
                 // errors raised while parsing an entry are caught here and not later.
