@@ -528,7 +528,6 @@ private string _EXCH;
             // An equal value raises no notification. Nullable equality treats two nulls as equal,
             // and string comparison is by content.
             if (_EXCH == value){ return; }
-                              var oldValue = EXCH;
                               _EXCH = value; 
                               RaisePropertyChanged(PropertyNames.EXCH); 
                               }
@@ -545,7 +544,6 @@ private string _NAME;
       get{ return _NAME; }
       set{ 
             if (_NAME == value){ return; }
-                              var oldValue = NAME;
                               _NAME = value; 
                               RaisePropertyChanged(PropertyNames.NAME); 
                               }
@@ -562,7 +560,6 @@ private DateTime? _TIME;
       get{ return _TIME; }
       set{ 
             if (_TIME == value){ return; }
-                              var oldValue = TIME;
                               _TIME = value; 
                               RaisePropertyChanged(PropertyNames.TIME); 
                               }
@@ -581,7 +578,6 @@ private double? _BID;
             // For double? a NaN never equals itself, so setting NaN again always raises
             // PropertyChanged.
             if (_BID == value){ return; }
-                              var oldValue = BID;
                               _BID = value; 
                               RaisePropertyChanged(PropertyNames.BID); 
                               }
@@ -598,7 +594,6 @@ private long? _BID_SIZE;
       get{ return _BID_SIZE; }
       set{ 
             if (_BID_SIZE == value){ return; }
-                              var oldValue = BID_SIZE;
                               _BID_SIZE = value; 
                               RaisePropertyChanged(PropertyNames.BID_SIZE); 
                               }
@@ -615,7 +610,6 @@ private double? _ASK;
       get{ return _ASK; }
       set{ 
             if (_ASK == value){ return; }
-                              var oldValue = ASK;
                               _ASK = value; 
                               RaisePropertyChanged(PropertyNames.ASK); 
                               }
@@ -632,7 +626,6 @@ private long? _ASK_SIZE;
       get{ return _ASK_SIZE; }
       set{ 
             if (_ASK_SIZE == value){ return; }
-                              var oldValue = ASK_SIZE;
                               _ASK_SIZE = value; 
                               RaisePropertyChanged(PropertyNames.ASK_SIZE); 
                               }
@@ -649,7 +642,6 @@ private double? _OPEN;
       get{ return _OPEN; }
       set{ 
             if (_OPEN == value){ return; }
-                              var oldValue = OPEN;
                               _OPEN = value; 
                               RaisePropertyChanged(PropertyNames.OPEN); 
                               }
@@ -666,7 +658,6 @@ private double? _CLOSE;
       get{ return _CLOSE; }
       set{ 
             if (_CLOSE == value){ return; }
-                              var oldValue = CLOSE;
                               _CLOSE = value; 
                               RaisePropertyChanged(PropertyNames.CLOSE); 
                               }
@@ -683,7 +674,6 @@ private double? _LOW;
       get{ return _LOW; }
       set{ 
             if (_LOW == value){ return; }
-                              var oldValue = LOW;
                               _LOW = value; 
                               RaisePropertyChanged(PropertyNames.LOW); 
                               }
@@ -700,7 +690,6 @@ private double? _HIGH;
       get{ return _HIGH; }
       set{ 
             if (_HIGH == value){ return; }
-                              var oldValue = HIGH;
                               _HIGH = value; 
                               RaisePropertyChanged(PropertyNames.HIGH); 
                               }
@@ -717,7 +706,6 @@ private double? _LAST;
       get{ return _LAST; }
       set{ 
             if (_LAST == value){ return; }
-                              var oldValue = LAST;
                               _LAST = value; 
                               RaisePropertyChanged(PropertyNames.LAST); 
                               }
@@ -734,7 +722,6 @@ private long? _VOL;
       get{ return _VOL; }
       set{ 
             if (_VOL == value){ return; }
-                              var oldValue = VOL;
                               _VOL = value; 
                               RaisePropertyChanged(PropertyNames.VOL); 
                               }
@@ -751,7 +738,6 @@ private DateTime? _LAST_TIME;
       get{ return _LAST_TIME; }
       set{ 
             if (_LAST_TIME == value){ return; }
-                              var oldValue = LAST_TIME;
                               _LAST_TIME = value; 
                               RaisePropertyChanged(PropertyNames.LAST_TIME); 
                               }
@@ -768,7 +754,6 @@ private long? _VOL_ACC;
       get{ return _VOL_ACC; }
       set{ 
             if (_VOL_ACC == value){ return; }
-                              var oldValue = VOL_ACC;
                               _VOL_ACC = value; 
                               RaisePropertyChanged(PropertyNames.VOL_ACC); 
                               }
@@ -781,7 +766,6 @@ private double? _CHNG;
       get{ return _CHNG; }
       set{ 
             if (_CHNG == value){ return; }
-                              var oldValue = CHNG;
                               _CHNG = value; 
                               RaisePropertyChanged(PropertyNames.CHNG); 
                               }
@@ -798,7 +782,6 @@ private double? _VAL;
       get{ return _VAL; }
       set{ 
             if (_VAL == value){ return; }
-                              var oldValue = VAL;
                               _VAL = value; 
                               RaisePropertyChanged(PropertyNames.VAL); 
                               }
@@ -815,7 +798,6 @@ private double? _VAL_ACC;
       get{ return _VAL_ACC; }
       set{ 
             if (_VAL_ACC == value){ return; }
-                              var oldValue = VAL_ACC;
                               _VAL_ACC = value; 
                               RaisePropertyChanged(PropertyNames.VAL_ACC); 
                               }
@@ -832,7 +814,6 @@ private long? _DEAL_ACC;
       get{ return _DEAL_ACC; }
       set{ 
             if (_DEAL_ACC == value){ return; }
-                              var oldValue = DEAL_ACC;
                               _DEAL_ACC = value; 
                               RaisePropertyChanged(PropertyNames.DEAL_ACC); 
                               }
@@ -849,7 +830,6 @@ private double? _LAST_YIELD;
       get{ return _LAST_YIELD; }
       set{ 
             if (_LAST_YIELD == value){ return; }
-                              var oldValue = LAST_YIELD;
                               _LAST_YIELD = value; 
                               RaisePropertyChanged(PropertyNames.LAST_YIELD); 
                               }
@@ -866,7 +846,6 @@ private double? _AVGE_PRCE;
       get{ return _AVGE_PRCE; }
       set{ 
             if (_AVGE_PRCE == value){ return; }
-                              var oldValue = AVGE_PRCE;
                               _AVGE_PRCE = value; 
                               RaisePropertyChanged(PropertyNames.AVGE_PRCE); 
                               }
@@ -879,7 +858,6 @@ private double? _AVGE_CHNG;
       get{ return _AVGE_CHNG; }
       set{ 
             if (_AVGE_CHNG == value){ return; }
-                              var oldValue = AVGE_CHNG;
                               _AVGE_CHNG = value; 
                               RaisePropertyChanged(PropertyNames.AVGE_CHNG); 
                               }
@@ -896,7 +874,6 @@ private double? _AVGE_YIELD;
       get{ return _AVGE_YIELD; }
       set{ 
             if (_AVGE_YIELD == value){ return; }
-                              var oldValue = AVGE_YIELD;
                               _AVGE_YIELD = value; 
                               RaisePropertyChanged(PropertyNames.AVGE_YIELD); 
                               }
@@ -913,7 +890,6 @@ private string _MAT_DATE;
       get{ return _MAT_DATE; }
       set{ 
             if (_MAT_DATE == value){ return; }
-                              var oldValue = MAT_DATE;
                               _MAT_DATE = value; 
                               RaisePropertyChanged(PropertyNames.MAT_DATE); 
                               }
@@ -930,7 +906,6 @@ private string _STATUS;
       get{ return _STATUS; }
       set{ 
             if (_STATUS == value){ return; }
-                              var oldValue = STATUS;
                               _STATUS = value; 
                               RaisePropertyChanged(PropertyNames.STATUS); 
                               }
@@ -951,7 +926,6 @@ private long? _OPEN_INST;
       get{ return _OPEN_INST; }
       set{ 
             if (_OPEN_INST == value){ return; }
-                              var oldValue = OPEN_INST;
                               _OPEN_INST = value; 
                               RaisePropertyChanged(PropertyNames.OPEN_INST); 
                               }
@@ -968,7 +942,6 @@ private double? _CHNG_PCT;
       get{ return _CHNG_PCT; }
       set{ 
             if (_CHNG_PCT == value){ return; }
-                              var oldValue = CHNG_PCT;
                               _CHNG_PCT = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_PCT); 
                               }
@@ -985,7 +958,6 @@ private double? _YIELD_2;
       get{ return _YIELD_2; }
       set{ 
             if (_YIELD_2 == value){ return; }
-                              var oldValue = YIELD_2;
                               _YIELD_2 = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_2); 
                               }
@@ -1002,7 +974,6 @@ private double? _CPN;
       get{ return _CPN; }
       set{ 
             if (_CPN == value){ return; }
-                              var oldValue = CPN;
                               _CPN = value; 
                               RaisePropertyChanged(PropertyNames.CPN); 
                               }
@@ -1019,7 +990,6 @@ private DateTime? _CPN_DATE;
       get{ return _CPN_DATE; }
       set{ 
             if (_CPN_DATE == value){ return; }
-                              var oldValue = CPN_DATE;
                               _CPN_DATE = value; 
                               RaisePropertyChanged(PropertyNames.CPN_DATE); 
                               }
@@ -1036,7 +1006,6 @@ private long? _ID;
       get{ return _ID; }
       set{ 
             if (_ID == value){ return; }
-                              var oldValue = ID;
                               _ID = value; 
                               RaisePropertyChanged(PropertyNames.ID); 
                               }
@@ -1053,7 +1022,6 @@ private double? _CHNG_W;
       get{ return _CHNG_W; }
       set{ 
             if (_CHNG_W == value){ return; }
-                              var oldValue = CHNG_W;
                               _CHNG_W = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_W); 
                               }
@@ -1070,7 +1038,6 @@ private double? _CHNG_W_PCT;
       get{ return _CHNG_W_PCT; }
       set{ 
             if (_CHNG_W_PCT == value){ return; }
-                              var oldValue = CHNG_W_PCT;
                               _CHNG_W_PCT = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_W_PCT); 
                               }
@@ -1087,7 +1054,6 @@ private double? _CHNG_M;
       get{ return _CHNG_M; }
       set{ 
             if (_CHNG_M == value){ return; }
-                              var oldValue = CHNG_M;
                               _CHNG_M = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_M); 
                               }
@@ -1104,7 +1070,6 @@ private double? _CHNG_M_PCT;
       get{ return _CHNG_M_PCT; }
       set{ 
             if (_CHNG_M_PCT == value){ return; }
-                              var oldValue = CHNG_M_PCT;
                               _CHNG_M_PCT = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_M_PCT); 
                               }
@@ -1121,7 +1086,6 @@ private double? _CHNG_Y;
       get{ return _CHNG_Y; }
       set{ 
             if (_CHNG_Y == value){ return; }
-                              var oldValue = CHNG_Y;
                               _CHNG_Y = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_Y); 
                               }
@@ -1138,7 +1102,6 @@ private double? _CHNG_Y_PCT;
       get{ return _CHNG_Y_PCT; }
       set{ 
             if (_CHNG_Y_PCT == value){ return; }
-                              var oldValue = CHNG_Y_PCT;
                               _CHNG_Y_PCT = value; 
                               RaisePropertyChanged(PropertyNames.CHNG_Y_PCT); 
                               }
@@ -1151,7 +1114,6 @@ private string _TICK_ACC;
       get{ return _TICK_ACC; }
       set{ 
             if (_TICK_ACC == value){ return; }
-                              var oldValue = TICK_ACC;
                               _TICK_ACC = value; 
                               RaisePropertyChanged(PropertyNames.TICK_ACC); 
                               }
@@ -1168,7 +1130,6 @@ private string _SECCODE;
       get{ return _SECCODE; }
       set{ 
             if (_SECCODE == value){ return; }
-                              var oldValue = SECCODE;
                               _SECCODE = value; 
                               RaisePropertyChanged(PropertyNames.SECCODE); 
                               }
@@ -1185,7 +1146,6 @@ private string _BOARDNAME;
       get{ return _BOARDNAME; }
       set{ 
             if (_BOARDNAME == value){ return; }
-                              var oldValue = BOARDNAME;
                               _BOARDNAME = value; 
                               RaisePropertyChanged(PropertyNames.BOARDNAME); 
                               }
@@ -1202,7 +1162,6 @@ private string _ISIN;
       get{ return _ISIN; }
       set{ 
             if (_ISIN == value){ return; }
-                              var oldValue = ISIN;
                               _ISIN = value; 
                               RaisePropertyChanged(PropertyNames.ISIN); 
                               }
@@ -1219,7 +1178,6 @@ private double? _MCAP;
       get{ return _MCAP; }
       set{ 
             if (_MCAP == value){ return; }
-                              var oldValue = MCAP;
                               _MCAP = value; 
                               RaisePropertyChanged(PropertyNames.MCAP); 
                               }
@@ -1232,7 +1190,6 @@ private double? _OPPRICE;
       get{ return _OPPRICE; }
       set{ 
             if (_OPPRICE == value){ return; }
-                              var oldValue = OPPRICE;
                               _OPPRICE = value; 
                               RaisePropertyChanged(PropertyNames.OPPRICE); 
                               }
@@ -1245,7 +1202,6 @@ private double? _CPPRICE;
       get{ return _CPPRICE; }
       set{ 
             if (_CPPRICE == value){ return; }
-                              var oldValue = CPPRICE;
                               _CPPRICE = value; 
                               RaisePropertyChanged(PropertyNames.CPPRICE); 
                               }
@@ -1258,7 +1214,6 @@ private double? _MPRICE;
       get{ return _MPRICE; }
       set{ 
             if (_MPRICE == value){ return; }
-                              var oldValue = MPRICE;
                               _MPRICE = value; 
                               RaisePropertyChanged(PropertyNames.MPRICE); 
                               }
@@ -1271,7 +1226,6 @@ private double? _MPRICE2;
       get{ return _MPRICE2; }
       set{ 
             if (_MPRICE2 == value){ return; }
-                              var oldValue = MPRICE2;
                               _MPRICE2 = value; 
                               RaisePropertyChanged(PropertyNames.MPRICE2); 
                               }
@@ -1288,7 +1242,6 @@ private double? _ADMQUOTE;
       get{ return _ADMQUOTE; }
       set{ 
             if (_ADMQUOTE == value){ return; }
-                              var oldValue = ADMQUOTE;
                               _ADMQUOTE = value; 
                               RaisePropertyChanged(PropertyNames.ADMQUOTE); 
                               }
@@ -1305,7 +1258,6 @@ private long? _CPN_PERIOD;
       get{ return _CPN_PERIOD; }
       set{ 
             if (_CPN_PERIOD == value){ return; }
-                              var oldValue = CPN_PERIOD;
                               _CPN_PERIOD = value; 
                               RaisePropertyChanged(PropertyNames.CPN_PERIOD); 
                               }
@@ -1322,7 +1274,6 @@ private double? _PREVMPRICE;
       get{ return _PREVMPRICE; }
       set{ 
             if (_PREVMPRICE == value){ return; }
-                              var oldValue = PREVMPRICE;
                               _PREVMPRICE = value; 
                               RaisePropertyChanged(PropertyNames.PREVMPRICE); 
                               }
@@ -1335,7 +1286,6 @@ private long? _DURATION;
       get{ return _DURATION; }
       set{ 
             if (_DURATION == value){ return; }
-                              var oldValue = DURATION;
                               _DURATION = value; 
                               RaisePropertyChanged(PropertyNames.DURATION); 
                               }
@@ -1348,7 +1298,6 @@ private long? _ISSUESIZE;
       get{ return _ISSUESIZE; }
       set{ 
             if (_ISSUESIZE == value){ return; }
-                              var oldValue = ISSUESIZE;
                               _ISSUESIZE = value; 
                               RaisePropertyChanged(PropertyNames.ISSUESIZE); 
                               }
@@ -1361,7 +1310,6 @@ private double? _BUYBACKPRICE;
       get{ return _BUYBACKPRICE; }
       set{ 
             if (_BUYBACKPRICE == value){ return; }
-                              var oldValue = BUYBACKPRICE;
                               _BUYBACKPRICE = value; 
                               RaisePropertyChanged(PropertyNames.BUYBACKPRICE); 
                               }
@@ -1374,7 +1322,6 @@ private DateTime? _BUYBACKDATE;
       get{ return _BUYBACKDATE; }
       set{ 
             if (_BUYBACKDATE == value){ return; }
-                              var oldValue = BUYBACKDATE;
                               _BUYBACKDATE = value; 
                               RaisePropertyChanged(PropertyNames.BUYBACKDATE); 
                               }
@@ -1391,7 +1338,6 @@ private long? _LOTSIZE;
       get{ return _LOTSIZE; }
       set{ 
             if (_LOTSIZE == value){ return; }
-                              var oldValue = LOTSIZE;
                               _LOTSIZE = value; 
                               RaisePropertyChanged(PropertyNames.LOTSIZE); 
                               }
@@ -1408,7 +1354,6 @@ private double? _FACEVALUE;
       get{ return _FACEVALUE; }
       set{ 
             if (_FACEVALUE == value){ return; }
-                              var oldValue = FACEVALUE;
                               _FACEVALUE = value; 
                               RaisePropertyChanged(PropertyNames.FACEVALUE); 
                               }
@@ -1421,7 +1366,6 @@ private double? _LAST2AVGE;
       get{ return _LAST2AVGE; }
       set{ 
             if (_LAST2AVGE == value){ return; }
-                              var oldValue = LAST2AVGE;
                               _LAST2AVGE = value; 
                               RaisePropertyChanged(PropertyNames.LAST2AVGE); 
                               }
@@ -1438,7 +1382,6 @@ private double? _SPREAD;
       get{ return _SPREAD; }
       set{ 
             if (_SPREAD == value){ return; }
-                              var oldValue = SPREAD;
                               _SPREAD = value; 
                               RaisePropertyChanged(PropertyNames.SPREAD); 
                               }
@@ -1455,7 +1398,6 @@ private double? _VAL_ACC_USD;
       get{ return _VAL_ACC_USD; }
       set{ 
             if (_VAL_ACC_USD == value){ return; }
-                              var oldValue = VAL_ACC_USD;
                               _VAL_ACC_USD = value; 
                               RaisePropertyChanged(PropertyNames.VAL_ACC_USD); 
                               }
@@ -1468,7 +1410,6 @@ private double? _BID_SIZE_TOTAL;
       get{ return _BID_SIZE_TOTAL; }
       set{ 
             if (_BID_SIZE_TOTAL == value){ return; }
-                              var oldValue = BID_SIZE_TOTAL;
                               _BID_SIZE_TOTAL = value; 
                               RaisePropertyChanged(PropertyNames.BID_SIZE_TOTAL); 
                               }
@@ -1481,7 +1422,6 @@ private double? _ASK_SIZE_TOTAL;
       get{ return _ASK_SIZE_TOTAL; }
       set{ 
             if (_ASK_SIZE_TOTAL == value){ return; }
-                              var oldValue = ASK_SIZE_TOTAL;
                               _ASK_SIZE_TOTAL = value; 
                               RaisePropertyChanged(PropertyNames.ASK_SIZE_TOTAL); 
                               }
@@ -1498,7 +1438,6 @@ private string _BOARDID;
       get{ return _BOARDID; }
       set{ 
             if (_BOARDID == value){ return; }
-                              var oldValue = BOARDID;
                               _BOARDID = value; 
                               RaisePropertyChanged(PropertyNames.BOARDID); 
                               }
@@ -1515,7 +1454,6 @@ private string _SECNAME;
       get{ return _SECNAME; }
       set{ 
             if (_SECNAME == value){ return; }
-                              var oldValue = SECNAME;
                               _SECNAME = value; 
                               RaisePropertyChanged(PropertyNames.SECNAME); 
                               }
@@ -1532,7 +1470,6 @@ private double? _VOL_LOTS;
       get{ return _VOL_LOTS; }
       set{ 
             if (_VOL_LOTS == value){ return; }
-                              var oldValue = VOL_LOTS;
                               _VOL_LOTS = value; 
                               RaisePropertyChanged(PropertyNames.VOL_LOTS); 
                               }
@@ -1549,7 +1486,6 @@ private double? _VAL_USD;
       get{ return _VAL_USD; }
       set{ 
             if (_VAL_USD == value){ return; }
-                              var oldValue = VAL_USD;
                               _VAL_USD = value; 
                               RaisePropertyChanged(PropertyNames.VAL_USD); 
                               }
@@ -1562,7 +1498,6 @@ private double? _AVGE_CHNG_PCT;
       get{ return _AVGE_CHNG_PCT; }
       set{ 
             if (_AVGE_CHNG_PCT == value){ return; }
-                              var oldValue = AVGE_CHNG_PCT;
                               _AVGE_CHNG_PCT = value; 
                               RaisePropertyChanged(PropertyNames.AVGE_CHNG_PCT); 
                               }
@@ -1575,7 +1510,6 @@ private double? _YIELD_CHNG;
       get{ return _YIELD_CHNG; }
       set{ 
             if (_YIELD_CHNG == value){ return; }
-                              var oldValue = YIELD_CHNG;
                               _YIELD_CHNG = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_CHNG); 
                               }
@@ -1592,7 +1526,6 @@ private double? _ACCRUEDINT;
       get{ return _ACCRUEDINT; }
       set{ 
             if (_ACCRUEDINT == value){ return; }
-                              var oldValue = ACCRUEDINT;
                               _ACCRUEDINT = value; 
                               RaisePropertyChanged(PropertyNames.ACCRUEDINT); 
                               }
@@ -1609,7 +1542,6 @@ private string _LNKCURRENCY;
       get{ return _LNKCURRENCY; }
       set{ 
             if (_LNKCURRENCY == value){ return; }
-                              var oldValue = LNKCURRENCY;
                               _LNKCURRENCY = value; 
                               RaisePropertyChanged(PropertyNames.LNKCURRENCY); 
                               }
@@ -1626,7 +1558,6 @@ private double? _YIELD_CPPRICE;
       get{ return _YIELD_CPPRICE; }
       set{ 
             if (_YIELD_CPPRICE == value){ return; }
-                              var oldValue = YIELD_CPPRICE;
                               _YIELD_CPPRICE = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_CPPRICE); 
                               }
@@ -1639,7 +1570,6 @@ private string _SETTLECODE;
       get{ return _SETTLECODE; }
       set{ 
             if (_SETTLECODE == value){ return; }
-                              var oldValue = SETTLECODE;
                               _SETTLECODE = value; 
                               RaisePropertyChanged(PropertyNames.SETTLECODE); 
                               }
@@ -1652,7 +1582,6 @@ private string _LASTSETTLECODE;
       get{ return _LASTSETTLECODE; }
       set{ 
             if (_LASTSETTLECODE == value){ return; }
-                              var oldValue = LASTSETTLECODE;
                               _LASTSETTLECODE = value; 
                               RaisePropertyChanged(PropertyNames.LASTSETTLECODE); 
                               }
@@ -1669,7 +1598,6 @@ private string _SECNAME_E;
       get{ return _SECNAME_E; }
       set{ 
             if (_SECNAME_E == value){ return; }
-                              var oldValue = SECNAME_E;
                               _SECNAME_E = value; 
                               RaisePropertyChanged(PropertyNames.SECNAME_E); 
                               }
@@ -1686,7 +1614,6 @@ private string _SHORTNAME_RUS;
       get{ return _SHORTNAME_RUS; }
       set{ 
             if (_SHORTNAME_RUS == value){ return; }
-                              var oldValue = SHORTNAME_RUS;
                               _SHORTNAME_RUS = value; 
                               RaisePropertyChanged(PropertyNames.SHORTNAME_RUS); 
                               }
@@ -1703,7 +1630,6 @@ private string _SHORTNAME_ENG;
       get{ return _SHORTNAME_ENG; }
       set{ 
             if (_SHORTNAME_ENG == value){ return; }
-                              var oldValue = SHORTNAME_ENG;
                               _SHORTNAME_ENG = value; 
                               RaisePropertyChanged(PropertyNames.SHORTNAME_ENG); 
                               }
@@ -1720,7 +1646,6 @@ private DateTime? _LAST_QUOTE_TIME;
       get{ return _LAST_QUOTE_TIME; }
       set{ 
             if (_LAST_QUOTE_TIME == value){ return; }
-                              var oldValue = LAST_QUOTE_TIME;
                               _LAST_QUOTE_TIME = value; 
                               RaisePropertyChanged(PropertyNames.LAST_QUOTE_TIME); 
                               }
@@ -1737,7 +1662,6 @@ private DateTime? _LAST_TRADE_TIME;
       get{ return _LAST_TRADE_TIME; }
       set{ 
             if (_LAST_TRADE_TIME == value){ return; }
-                              var oldValue = LAST_TRADE_TIME;
                               _LAST_TRADE_TIME = value; 
                               RaisePropertyChanged(PropertyNames.LAST_TRADE_TIME); 
                               }
@@ -1754,7 +1678,6 @@ private double? _FORECAST;
       get{ return _FORECAST; }
       set{ 
             if (_FORECAST == value){ return; }
-                              var oldValue = FORECAST;
                               _FORECAST = value; 
                               RaisePropertyChanged(PropertyNames.FORECAST); 
                               }
@@ -1771,7 +1694,6 @@ private double? _YIELD_OPEN;
       get{ return _YIELD_OPEN; }
       set{ 
             if (_YIELD_OPEN == value){ return; }
-                              var oldValue = YIELD_OPEN;
                               _YIELD_OPEN = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_OPEN); 
                               }
@@ -1788,7 +1710,6 @@ private double? _YIELD_HIGH;
       get{ return _YIELD_HIGH; }
       set{ 
             if (_YIELD_HIGH == value){ return; }
-                              var oldValue = YIELD_HIGH;
                               _YIELD_HIGH = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_HIGH); 
                               }
@@ -1805,7 +1726,6 @@ private double? _YIELD_LOW;
       get{ return _YIELD_LOW; }
       set{ 
             if (_YIELD_LOW == value){ return; }
-                              var oldValue = YIELD_LOW;
                               _YIELD_LOW = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_LOW); 
                               }
@@ -1822,7 +1742,6 @@ private double? _YIELD_AVERAGE_2W;
       get{ return _YIELD_AVERAGE_2W; }
       set{ 
             if (_YIELD_AVERAGE_2W == value){ return; }
-                              var oldValue = YIELD_AVERAGE_2W;
                               _YIELD_AVERAGE_2W = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_2W); 
                               }
@@ -1839,7 +1758,6 @@ private double? _YIELD_AVERAGE_1M;
       get{ return _YIELD_AVERAGE_1M; }
       set{ 
             if (_YIELD_AVERAGE_1M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_1M;
                               _YIELD_AVERAGE_1M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_1M); 
                               }
@@ -1856,7 +1774,6 @@ private double? _YIELD_AVERAGE_2M;
       get{ return _YIELD_AVERAGE_2M; }
       set{ 
             if (_YIELD_AVERAGE_2M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_2M;
                               _YIELD_AVERAGE_2M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_2M); 
                               }
@@ -1873,7 +1790,6 @@ private double? _YIELD_AVERAGE_3M;
       get{ return _YIELD_AVERAGE_3M; }
       set{ 
             if (_YIELD_AVERAGE_3M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_3M;
                               _YIELD_AVERAGE_3M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_3M); 
                               }
@@ -1890,7 +1806,6 @@ private double? _YIELD_AVERAGE_6M;
       get{ return _YIELD_AVERAGE_6M; }
       set{ 
             if (_YIELD_AVERAGE_6M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_6M;
                               _YIELD_AVERAGE_6M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_6M); 
                               }
@@ -1907,7 +1822,6 @@ private double? _YIELD_AVERAGE_12M;
       get{ return _YIELD_AVERAGE_12M; }
       set{ 
             if (_YIELD_AVERAGE_12M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_12M;
                               _YIELD_AVERAGE_12M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_12M); 
                               }
@@ -1924,7 +1838,6 @@ private double? _Y2O_LAST;
       get{ return _Y2O_LAST; }
       set{ 
             if (_Y2O_LAST == value){ return; }
-                              var oldValue = Y2O_LAST;
                               _Y2O_LAST = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_LAST); 
                               }
@@ -1941,7 +1854,6 @@ private double? _Y2O_BID;
       get{ return _Y2O_BID; }
       set{ 
             if (_Y2O_BID == value){ return; }
-                              var oldValue = Y2O_BID;
                               _Y2O_BID = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_BID); 
                               }
@@ -1958,7 +1870,6 @@ private double? _Y2O_ASK;
       get{ return _Y2O_ASK; }
       set{ 
             if (_Y2O_ASK == value){ return; }
-                              var oldValue = Y2O_ASK;
                               _Y2O_ASK = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_ASK); 
                               }
@@ -1975,7 +1886,6 @@ private double? _Y2O_WAP;
       get{ return _Y2O_WAP; }
       set{ 
             if (_Y2O_WAP == value){ return; }
-                              var oldValue = Y2O_WAP;
                               _Y2O_WAP = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_WAP); 
                               }
@@ -1992,7 +1902,6 @@ private double? _Y2O_PREV;
       get{ return _Y2O_PREV; }
       set{ 
             if (_Y2O_PREV == value){ return; }
-                              var oldValue = Y2O_PREV;
                               _Y2O_PREV = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_PREV); 
                               }
@@ -2009,7 +1918,6 @@ private double? _Y2O_CHANGE;
       get{ return _Y2O_CHANGE; }
       set{ 
             if (_Y2O_CHANGE == value){ return; }
-                              var oldValue = Y2O_CHANGE;
                               _Y2O_CHANGE = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_CHANGE); 
                               }
@@ -2026,7 +1934,6 @@ private double? _Y2O_CHANGE_PCT;
       get{ return _Y2O_CHANGE_PCT; }
       set{ 
             if (_Y2O_CHANGE_PCT == value){ return; }
-                              var oldValue = Y2O_CHANGE_PCT;
                               _Y2O_CHANGE_PCT = value; 
                               RaisePropertyChanged(PropertyNames.Y2O_CHANGE_PCT); 
                               }
@@ -2043,7 +1950,6 @@ private double? _YIELD_BID;
       get{ return _YIELD_BID; }
       set{ 
             if (_YIELD_BID == value){ return; }
-                              var oldValue = YIELD_BID;
                               _YIELD_BID = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_BID); 
                               }
@@ -2060,7 +1966,6 @@ private double? _YIELD_ASK;
       get{ return _YIELD_ASK; }
       set{ 
             if (_YIELD_ASK == value){ return; }
-                              var oldValue = YIELD_ASK;
                               _YIELD_ASK = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_ASK); 
                               }
@@ -2077,7 +1982,6 @@ private double? _DURATION_N;
       get{ return _DURATION_N; }
       set{ 
             if (_DURATION_N == value){ return; }
-                              var oldValue = DURATION_N;
                               _DURATION_N = value; 
                               RaisePropertyChanged(PropertyNames.DURATION_N); 
                               }
@@ -2094,7 +1998,6 @@ private long? _DURATION_O;
       get{ return _DURATION_O; }
       set{ 
             if (_DURATION_O == value){ return; }
-                              var oldValue = DURATION_O;
                               _DURATION_O = value; 
                               RaisePropertyChanged(PropertyNames.DURATION_O); 
                               }
@@ -2111,7 +2014,6 @@ private double? _DURATION_ON;
       get{ return _DURATION_ON; }
       set{ 
             if (_DURATION_ON == value){ return; }
-                              var oldValue = DURATION_ON;
                               _DURATION_ON = value; 
                               RaisePropertyChanged(PropertyNames.DURATION_ON); 
                               }
@@ -2128,7 +2030,6 @@ private double? _YIELD_SWA;
       get{ return _YIELD_SWA; }
       set{ 
             if (_YIELD_SWA == value){ return; }
-                              var oldValue = YIELD_SWA;
                               _YIELD_SWA = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_SWA); 
                               }
@@ -2145,7 +2046,6 @@ private double? _YIELD_O_SWA;
       get{ return _YIELD_O_SWA; }
       set{ 
             if (_YIELD_O_SWA == value){ return; }
-                              var oldValue = YIELD_O_SWA;
                               _YIELD_O_SWA = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_O_SWA); 
                               }
@@ -2162,7 +2062,6 @@ private double? _YIELD_CWA;
       get{ return _YIELD_CWA; }
       set{ 
             if (_YIELD_CWA == value){ return; }
-                              var oldValue = YIELD_CWA;
                               _YIELD_CWA = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_CWA); 
                               }
@@ -2179,7 +2078,6 @@ private double? _YIELD_O_CWA;
       get{ return _YIELD_O_CWA; }
       set{ 
             if (_YIELD_O_CWA == value){ return; }
-                              var oldValue = YIELD_O_CWA;
                               _YIELD_O_CWA = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_O_CWA); 
                               }
@@ -2196,7 +2094,6 @@ private double? _YIELD_AVERAGE_O2W;
       get{ return _YIELD_AVERAGE_O2W; }
       set{ 
             if (_YIELD_AVERAGE_O2W == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O2W;
                               _YIELD_AVERAGE_O2W = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O2W); 
                               }
@@ -2213,7 +2110,6 @@ private double? _YIELD_AVERAGE_O1M;
       get{ return _YIELD_AVERAGE_O1M; }
       set{ 
             if (_YIELD_AVERAGE_O1M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O1M;
                               _YIELD_AVERAGE_O1M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O1M); 
                               }
@@ -2230,7 +2126,6 @@ private double? _YIELD_AVERAGE_O2M;
       get{ return _YIELD_AVERAGE_O2M; }
       set{ 
             if (_YIELD_AVERAGE_O2M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O2M;
                               _YIELD_AVERAGE_O2M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O2M); 
                               }
@@ -2247,7 +2142,6 @@ private double? _YIELD_AVERAGE_O3M;
       get{ return _YIELD_AVERAGE_O3M; }
       set{ 
             if (_YIELD_AVERAGE_O3M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O3M;
                               _YIELD_AVERAGE_O3M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O3M); 
                               }
@@ -2264,7 +2158,6 @@ private double? _YIELD_AVERAGE_O6M;
       get{ return _YIELD_AVERAGE_O6M; }
       set{ 
             if (_YIELD_AVERAGE_O6M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O6M;
                               _YIELD_AVERAGE_O6M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O6M); 
                               }
@@ -2281,7 +2174,6 @@ private double? _YIELD_AVERAGE_O12M;
       get{ return _YIELD_AVERAGE_O12M; }
       set{ 
             if (_YIELD_AVERAGE_O12M == value){ return; }
-                              var oldValue = YIELD_AVERAGE_O12M;
                               _YIELD_AVERAGE_O12M = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AVERAGE_O12M); 
                               }
@@ -2298,7 +2190,6 @@ private double? _YIELD_AGG;
       get{ return _YIELD_AGG; }
       set{ 
             if (_YIELD_AGG == value){ return; }
-                              var oldValue = YIELD_AGG;
                               _YIELD_AGG = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_AGG); 
                               }
@@ -2315,7 +2206,6 @@ private long? _DURATION_AGG;
       get{ return _DURATION_AGG; }
       set{ 
             if (_DURATION_AGG == value){ return; }
-                              var oldValue = DURATION_AGG;
                               _DURATION_AGG = value; 
                               RaisePropertyChanged(PropertyNames.DURATION_AGG); 
                               }
@@ -2332,7 +2222,6 @@ private double? _DISCOUNT;
       get{ return _DISCOUNT; }
       set{ 
             if (_DISCOUNT == value){ return; }
-                              var oldValue = DISCOUNT;
                               _DISCOUNT = value; 
                               RaisePropertyChanged(PropertyNames.DISCOUNT); 
                               }
@@ -2345,7 +2234,6 @@ private string _DEAL_ID;
       get{ return _DEAL_ID; }
       set{ 
             if (_DEAL_ID == value){ return; }
-                              var oldValue = DEAL_ID;
                               _DEAL_ID = value; 
                               RaisePropertyChanged(PropertyNames.DEAL_ID); 
                               }
@@ -2358,7 +2246,6 @@ private string _RECOMMENDATION;
       get{ return _RECOMMENDATION; }
       set{ 
             if (_RECOMMENDATION == value){ return; }
-                              var oldValue = RECOMMENDATION;
                               _RECOMMENDATION = value; 
                               RaisePropertyChanged(PropertyNames.RECOMMENDATION); 
                               }
@@ -2371,7 +2258,6 @@ private double? _TARGET_PRICE;
       get{ return _TARGET_PRICE; }
       set{ 
             if (_TARGET_PRICE == value){ return; }
-                              var oldValue = TARGET_PRICE;
                               _TARGET_PRICE = value; 
                               RaisePropertyChanged(PropertyNames.TARGET_PRICE); 
                               }
@@ -2384,7 +2270,6 @@ private double? _CBR_LOMBARD;
       get{ return _CBR_LOMBARD; }
       set{ 
             if (_CBR_LOMBARD == value){ return; }
-                              var oldValue = CBR_LOMBARD;
                               _CBR_LOMBARD = value; 
                               RaisePropertyChanged(PropertyNames.CBR_LOMBARD); 
                               }
@@ -2397,7 +2282,6 @@ private double? _CBR_PLEDGE;
       get{ return _CBR_PLEDGE; }
       set{ 
             if (_CBR_PLEDGE == value){ return; }
-                              var oldValue = CBR_PLEDGE;
                               _CBR_PLEDGE = value; 
                               RaisePropertyChanged(PropertyNames.CBR_PLEDGE); 
                               }
@@ -2410,7 +2294,6 @@ private string _FCH_B_I;
       get{ return _FCH_B_I; }
       set{ 
             if (_FCH_B_I == value){ return; }
-                              var oldValue = FCH_B_I;
                               _FCH_B_I = value; 
                               RaisePropertyChanged(PropertyNames.FCH_B_I); 
                               }
@@ -2423,7 +2306,6 @@ private string _FCH_B_N;
       get{ return _FCH_B_N; }
       set{ 
             if (_FCH_B_N == value){ return; }
-                              var oldValue = FCH_B_N;
                               _FCH_B_N = value; 
                               RaisePropertyChanged(PropertyNames.FCH_B_N); 
                               }
@@ -2436,7 +2318,6 @@ private string _MDS_B_I;
       get{ return _MDS_B_I; }
       set{ 
             if (_MDS_B_I == value){ return; }
-                              var oldValue = MDS_B_I;
                               _MDS_B_I = value; 
                               RaisePropertyChanged(PropertyNames.MDS_B_I); 
                               }
@@ -2449,7 +2330,6 @@ private string _MDS_B_N;
       get{ return _MDS_B_N; }
       set{ 
             if (_MDS_B_N == value){ return; }
-                              var oldValue = MDS_B_N;
                               _MDS_B_N = value; 
                               RaisePropertyChanged(PropertyNames.MDS_B_N); 
                               }
@@ -2462,7 +2342,6 @@ private string _SNP_B_I;
       get{ return _SNP_B_I; }
       set{ 
             if (_SNP_B_I == value){ return; }
-                              var oldValue = SNP_B_I;
                               _SNP_B_I = value; 
                               RaisePropertyChanged(PropertyNames.SNP_B_I); 
                               }
@@ -2475,7 +2354,6 @@ private string _SNP_B_N;
       get{ return _SNP_B_N; }
       set{ 
             if (_SNP_B_N == value){ return; }
-                              var oldValue = SNP_B_N;
                               _SNP_B_N = value; 
                               RaisePropertyChanged(PropertyNames.SNP_B_N); 
                               }
@@ -2488,7 +2366,6 @@ private string _AKM_BL_N;
       get{ return _AKM_BL_N; }
       set{ 
             if (_AKM_BL_N == value){ return; }
-                              var oldValue = AKM_BL_N;
                               _AKM_BL_N = value; 
                               RaisePropertyChanged(PropertyNames.AKM_BL_N); 
                               }
@@ -2501,7 +2378,6 @@ private string _RUS_B_N;
       get{ return _RUS_B_N; }
       set{ 
             if (_RUS_B_N == value){ return; }
-                              var oldValue = RUS_B_N;
                               _RUS_B_N = value; 
                               RaisePropertyChanged(PropertyNames.RUS_B_N); 
                               }
@@ -2514,7 +2390,6 @@ private string _EXP_BL_N;
       get{ return _EXP_BL_N; }
       set{ 
             if (_EXP_BL_N == value){ return; }
-                              var oldValue = EXP_BL_N;
                               _EXP_BL_N = value; 
                               RaisePropertyChanged(PropertyNames.EXP_BL_N); 
                               }
@@ -2527,7 +2402,6 @@ private string _FCH_E_LTI;
       get{ return _FCH_E_LTI; }
       set{ 
             if (_FCH_E_LTI == value){ return; }
-                              var oldValue = FCH_E_LTI;
                               _FCH_E_LTI = value; 
                               RaisePropertyChanged(PropertyNames.FCH_E_LTI); 
                               }
@@ -2540,7 +2414,6 @@ private string _FCH_E_DLTI;
       get{ return _FCH_E_DLTI; }
       set{ 
             if (_FCH_E_DLTI == value){ return; }
-                              var oldValue = FCH_E_DLTI;
                               _FCH_E_DLTI = value; 
                               RaisePropertyChanged(PropertyNames.FCH_E_DLTI); 
                               }
@@ -2553,7 +2426,6 @@ private string _MDS_E_LTI;
       get{ return _MDS_E_LTI; }
       set{ 
             if (_MDS_E_LTI == value){ return; }
-                              var oldValue = MDS_E_LTI;
                               _MDS_E_LTI = value; 
                               RaisePropertyChanged(PropertyNames.MDS_E_LTI); 
                               }
@@ -2566,7 +2438,6 @@ private string _MDS_E_LTN;
       get{ return _MDS_E_LTN; }
       set{ 
             if (_MDS_E_LTN == value){ return; }
-                              var oldValue = MDS_E_LTN;
                               _MDS_E_LTN = value; 
                               RaisePropertyChanged(PropertyNames.MDS_E_LTN); 
                               }
@@ -2579,7 +2450,6 @@ private string _RUS_E_I;
       get{ return _RUS_E_I; }
       set{ 
             if (_RUS_E_I == value){ return; }
-                              var oldValue = RUS_E_I;
                               _RUS_E_I = value; 
                               RaisePropertyChanged(PropertyNames.RUS_E_I); 
                               }
@@ -2592,7 +2462,6 @@ private string _RUS_E_N;
       get{ return _RUS_E_N; }
       set{ 
             if (_RUS_E_N == value){ return; }
-                              var oldValue = RUS_E_N;
                               _RUS_E_N = value; 
                               RaisePropertyChanged(PropertyNames.RUS_E_N); 
                               }
@@ -2605,7 +2474,6 @@ private string _SNP_E_LTI;
       get{ return _SNP_E_LTI; }
       set{ 
             if (_SNP_E_LTI == value){ return; }
-                              var oldValue = SNP_E_LTI;
                               _SNP_E_LTI = value; 
                               RaisePropertyChanged(PropertyNames.SNP_E_LTI); 
                               }
@@ -2618,7 +2486,6 @@ private string _SNP_E_N;
       get{ return _SNP_E_N; }
       set{ 
             if (_SNP_E_N == value){ return; }
-                              var oldValue = SNP_E_N;
                               _SNP_E_N = value; 
                               RaisePropertyChanged(PropertyNames.SNP_E_N); 
                               }
@@ -2631,7 +2498,6 @@ private string _AKM_E_N;
       get{ return _AKM_E_N; }
       set{ 
             if (_AKM_E_N == value){ return; }
-                              var oldValue = AKM_E_N;
                               _AKM_E_N = value; 
                               RaisePropertyChanged(PropertyNames.AKM_E_N); 
                               }
@@ -2644,7 +2510,6 @@ private string _EXP_E_N;
       get{ return _EXP_E_N; }
       set{ 
             if (_EXP_E_N == value){ return; }
-                              var oldValue = EXP_E_N;
                               _EXP_E_N = value; 
                               RaisePropertyChanged(PropertyNames.EXP_E_N); 
                               }
@@ -2657,7 +2522,6 @@ private string _BRIRARA_E_I;
       get{ return _BRIRARA_E_I; }
       set{ 
             if (_BRIRARA_E_I == value){ return; }
-                              var oldValue = BRIRARA_E_I;
                               _BRIRARA_E_I = value; 
                               RaisePropertyChanged(PropertyNames.BRIRARA_E_I); 
                               }
@@ -2670,7 +2534,6 @@ private string _BRIRARA_E_N;
       get{ return _BRIRARA_E_N; }
       set{ 
             if (_BRIRARA_E_N == value){ return; }
-                              var oldValue = BRIRARA_E_N;
                               _BRIRARA_E_N = value; 
                               RaisePropertyChanged(PropertyNames.BRIRARA_E_N); 
                               }
@@ -2683,7 +2546,6 @@ private string _BRIRARA_B_I;
       get{ return _BRIRARA_B_I; }
       set{ 
             if (_BRIRARA_B_I == value){ return; }
-                              var oldValue = BRIRARA_B_I;
                               _BRIRARA_B_I = value; 
                               RaisePropertyChanged(PropertyNames.BRIRARA_B_I); 
                               }
@@ -2696,7 +2558,6 @@ private string _BRIRARA_B_N;
       get{ return _BRIRARA_B_N; }
       set{ 
             if (_BRIRARA_B_N == value){ return; }
-                              var oldValue = BRIRARA_B_N;
                               _BRIRARA_B_N = value; 
                               RaisePropertyChanged(PropertyNames.BRIRARA_B_N); 
                               }
@@ -2709,7 +2570,6 @@ private string _PERIOD;
       get{ return _PERIOD; }
       set{ 
             if (_PERIOD == value){ return; }
-                              var oldValue = PERIOD;
                               _PERIOD = value; 
                               RaisePropertyChanged(PropertyNames.PERIOD); 
                               }
@@ -2722,7 +2582,6 @@ private DateTime? _PUBLICATION_DATE;
       get{ return _PUBLICATION_DATE; }
       set{ 
             if (_PUBLICATION_DATE == value){ return; }
-                              var oldValue = PUBLICATION_DATE;
                               _PUBLICATION_DATE = value; 
                               RaisePropertyChanged(PropertyNames.PUBLICATION_DATE); 
                               }
@@ -2739,7 +2598,6 @@ private double? _FRCST_CHNG;
       get{ return _FRCST_CHNG; }
       set{ 
             if (_FRCST_CHNG == value){ return; }
-                              var oldValue = FRCST_CHNG;
                               _FRCST_CHNG = value; 
                               RaisePropertyChanged(PropertyNames.FRCST_CHNG); 
                               }
@@ -2756,7 +2614,6 @@ private double? _FACT_FRCST_CHNG;
       get{ return _FACT_FRCST_CHNG; }
       set{ 
             if (_FACT_FRCST_CHNG == value){ return; }
-                              var oldValue = FACT_FRCST_CHNG;
                               _FACT_FRCST_CHNG = value; 
                               RaisePropertyChanged(PropertyNames.FACT_FRCST_CHNG); 
                               }
@@ -2769,7 +2626,6 @@ private string _SECTOR;
       get{ return _SECTOR; }
       set{ 
             if (_SECTOR == value){ return; }
-                              var oldValue = SECTOR;
                               _SECTOR = value; 
                               RaisePropertyChanged(PropertyNames.SECTOR); 
                               }
@@ -2782,7 +2638,6 @@ private double? _POTENTIAL;
       get{ return _POTENTIAL; }
       set{ 
             if (_POTENTIAL == value){ return; }
-                              var oldValue = POTENTIAL;
                               _POTENTIAL = value; 
                               RaisePropertyChanged(PropertyNames.POTENTIAL); 
                               }
@@ -2795,7 +2650,6 @@ private double? _DNT06BEG;
       get{ return _DNT06BEG; }
       set{ 
             if (_DNT06BEG == value){ return; }
-                              var oldValue = DNT06BEG;
                               _DNT06BEG = value; 
                               RaisePropertyChanged(PropertyNames.DNT06BEG); 
                               }
@@ -2808,7 +2662,6 @@ private double? _DNT14BEG;
       get{ return _DNT14BEG; }
       set{ 
             if (_DNT14BEG == value){ return; }
-                              var oldValue = DNT14BEG;
                               _DNT14BEG = value; 
                               RaisePropertyChanged(PropertyNames.DNT14BEG); 
                               }
@@ -2821,7 +2674,6 @@ private double? _DNT14MIN;
       get{ return _DNT14MIN; }
       set{ 
             if (_DNT14MIN == value){ return; }
-                              var oldValue = DNT14MIN;
                               _DNT14MIN = value; 
                               RaisePropertyChanged(PropertyNames.DNT14MIN); 
                               }
@@ -2834,7 +2686,6 @@ private double? _DNT14MAX;
       get{ return _DNT14MAX; }
       set{ 
             if (_DNT14MAX == value){ return; }
-                              var oldValue = DNT14MAX;
                               _DNT14MAX = value; 
                               RaisePropertyChanged(PropertyNames.DNT14MAX); 
                               }
@@ -2847,7 +2698,6 @@ private double? _DNT120BEG;
       get{ return _DNT120BEG; }
       set{ 
             if (_DNT120BEG == value){ return; }
-                              var oldValue = DNT120BEG;
                               _DNT120BEG = value; 
                               RaisePropertyChanged(PropertyNames.DNT120BEG); 
                               }
@@ -2860,7 +2710,6 @@ private double? _DNT120MIN;
       get{ return _DNT120MIN; }
       set{ 
             if (_DNT120MIN == value){ return; }
-                              var oldValue = DNT120MIN;
                               _DNT120MIN = value; 
                               RaisePropertyChanged(PropertyNames.DNT120MIN); 
                               }
@@ -2873,7 +2722,6 @@ private double? _DNT120MAX;
       get{ return _DNT120MAX; }
       set{ 
             if (_DNT120MAX == value){ return; }
-                              var oldValue = DNT120MAX;
                               _DNT120MAX = value; 
                               RaisePropertyChanged(PropertyNames.DNT120MAX); 
                               }
@@ -2886,7 +2734,6 @@ private double? _DNT200BEG;
       get{ return _DNT200BEG; }
       set{ 
             if (_DNT200BEG == value){ return; }
-                              var oldValue = DNT200BEG;
                               _DNT200BEG = value; 
                               RaisePropertyChanged(PropertyNames.DNT200BEG); 
                               }
@@ -2899,7 +2746,6 @@ private double? _DNT200MIN;
       get{ return _DNT200MIN; }
       set{ 
             if (_DNT200MIN == value){ return; }
-                              var oldValue = DNT200MIN;
                               _DNT200MIN = value; 
                               RaisePropertyChanged(PropertyNames.DNT200MIN); 
                               }
@@ -2912,7 +2758,6 @@ private double? _DNT200MAX;
       get{ return _DNT200MAX; }
       set{ 
             if (_DNT200MAX == value){ return; }
-                              var oldValue = DNT200MAX;
                               _DNT200MAX = value; 
                               RaisePropertyChanged(PropertyNames.DNT200MAX); 
                               }
@@ -2925,7 +2770,6 @@ private double? _DNT365BEG;
       get{ return _DNT365BEG; }
       set{ 
             if (_DNT365BEG == value){ return; }
-                              var oldValue = DNT365BEG;
                               _DNT365BEG = value; 
                               RaisePropertyChanged(PropertyNames.DNT365BEG); 
                               }
@@ -2938,7 +2782,6 @@ private double? _DNT365MIN;
       get{ return _DNT365MIN; }
       set{ 
             if (_DNT365MIN == value){ return; }
-                              var oldValue = DNT365MIN;
                               _DNT365MIN = value; 
                               RaisePropertyChanged(PropertyNames.DNT365MIN); 
                               }
@@ -2951,7 +2794,6 @@ private double? _DNT365MAX;
       get{ return _DNT365MAX; }
       set{ 
             if (_DNT365MAX == value){ return; }
-                              var oldValue = DNT365MAX;
                               _DNT365MAX = value; 
                               RaisePropertyChanged(PropertyNames.DNT365MAX); 
                               }
@@ -2968,7 +2810,6 @@ private long? _REC_CHANGE;
       get{ return _REC_CHANGE; }
       set{ 
             if (_REC_CHANGE == value){ return; }
-                              var oldValue = REC_CHANGE;
                               _REC_CHANGE = value; 
                               RaisePropertyChanged(PropertyNames.REC_CHANGE); 
                               }
@@ -2988,7 +2829,6 @@ private double? _REC_VAL;
       get{ return _REC_VAL; }
       set{ 
             if (_REC_VAL == value){ return; }
-                              var oldValue = REC_VAL;
                               _REC_VAL = value; 
                               RaisePropertyChanged(PropertyNames.REC_VAL); 
                               }
@@ -3005,7 +2845,6 @@ private string _ISSUER;
       get{ return _ISSUER; }
       set{ 
             if (_ISSUER == value){ return; }
-                              var oldValue = ISSUER;
                               _ISSUER = value; 
                               RaisePropertyChanged(PropertyNames.ISSUER); 
                               }
@@ -3018,7 +2857,6 @@ private DateTime? _CONSENSUS_TIME;
       get{ return _CONSENSUS_TIME; }
       set{ 
             if (_CONSENSUS_TIME == value){ return; }
-                              var oldValue = CONSENSUS_TIME;
                               _CONSENSUS_TIME = value; 
                               RaisePropertyChanged(PropertyNames.CONSENSUS_TIME); 
                               }
@@ -3031,7 +2869,6 @@ private DateTime? _TP_CHNG_TIME;
       get{ return _TP_CHNG_TIME; }
       set{ 
             if (_TP_CHNG_TIME == value){ return; }
-                              var oldValue = TP_CHNG_TIME;
                               _TP_CHNG_TIME = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_TIME); 
                               }
@@ -3044,7 +2881,6 @@ private double? _TP_CHNG;
       get{ return _TP_CHNG; }
       set{ 
             if (_TP_CHNG == value){ return; }
-                              var oldValue = TP_CHNG;
                               _TP_CHNG = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG); 
                               }
@@ -3057,7 +2893,6 @@ private double? _TP_CHNG_PCT;
       get{ return _TP_CHNG_PCT; }
       set{ 
             if (_TP_CHNG_PCT == value){ return; }
-                              var oldValue = TP_CHNG_PCT;
                               _TP_CHNG_PCT = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_PCT); 
                               }
@@ -3070,7 +2905,6 @@ private double? _TP_CHNG_M;
       get{ return _TP_CHNG_M; }
       set{ 
             if (_TP_CHNG_M == value){ return; }
-                              var oldValue = TP_CHNG_M;
                               _TP_CHNG_M = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_M); 
                               }
@@ -3083,7 +2917,6 @@ private double? _TP_CHNG_Q;
       get{ return _TP_CHNG_Q; }
       set{ 
             if (_TP_CHNG_Q == value){ return; }
-                              var oldValue = TP_CHNG_Q;
                               _TP_CHNG_Q = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_Q); 
                               }
@@ -3096,7 +2929,6 @@ private double? _TP_CHNG_Y;
       get{ return _TP_CHNG_Y; }
       set{ 
             if (_TP_CHNG_Y == value){ return; }
-                              var oldValue = TP_CHNG_Y;
                               _TP_CHNG_Y = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_Y); 
                               }
@@ -3109,7 +2941,6 @@ private double? _TP_CHNG_M_PCT;
       get{ return _TP_CHNG_M_PCT; }
       set{ 
             if (_TP_CHNG_M_PCT == value){ return; }
-                              var oldValue = TP_CHNG_M_PCT;
                               _TP_CHNG_M_PCT = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_M_PCT); 
                               }
@@ -3122,7 +2953,6 @@ private double? _TP_CHNG_Q_PCT;
       get{ return _TP_CHNG_Q_PCT; }
       set{ 
             if (_TP_CHNG_Q_PCT == value){ return; }
-                              var oldValue = TP_CHNG_Q_PCT;
                               _TP_CHNG_Q_PCT = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_Q_PCT); 
                               }
@@ -3135,7 +2965,6 @@ private double? _TP_CHNG_Y_PCT;
       get{ return _TP_CHNG_Y_PCT; }
       set{ 
             if (_TP_CHNG_Y_PCT == value){ return; }
-                              var oldvalue = TP_CHNG_Y_PCT;
                               _TP_CHNG_Y_PCT = value; 
                               RaisePropertyChanged(PropertyNames.TP_CHNG_Y_PCT); 
                               }
@@ -3148,7 +2977,6 @@ private double? _REC_BUY_PCT;
       get{ return _REC_BUY_PCT; }
       set{ 
             if (_REC_BUY_PCT == value){ return; }
-                              var oldValue = REC_BUY_PCT;
                               _REC_BUY_PCT = value; 
                               RaisePropertyChanged(PropertyNames.REC_BUY_PCT); 
                               }
@@ -3161,7 +2989,6 @@ private double? _REC_SELL_PCT;
       get{ return _REC_SELL_PCT; }
       set{ 
             if (_REC_SELL_PCT == value){ return; }
-                              var oldValue = REC_SELL_PCT;
                               _REC_SELL_PCT = value; 
                               RaisePropertyChanged(PropertyNames.REC_SELL_PCT); 
                               }
@@ -3174,7 +3001,6 @@ private double? _REC_HOLD_PCT;
       get{ return _REC_HOLD_PCT; }
       set{ 
             if (_REC_HOLD_PCT == value){ return; }
-                              var oldValue = REC_HOLD_PCT;
                               _REC_HOLD_PCT = value; 
                               RaisePropertyChanged(PropertyNames.REC_HOLD_PCT); 
                               }
@@ -3187,7 +3013,6 @@ private int? _CONSENSUS_NUM_EST;
       get{ return _CONSENSUS_NUM_EST; }
       set{ 
             if (_CONSENSUS_NUM_EST == value){ return; }
-                              var oldValue = CONSENSUS_NUM_EST;
                               _CONSENSUS_NUM_EST = value; 
                               RaisePropertyChanged(PropertyNames.CONSENSUS_NUM_EST); 
                               }
@@ -3200,7 +3025,6 @@ private double? _TP_HIGH;
       get{ return _TP_HIGH; }
       set{ 
             if (_TP_HIGH == value){ return; }
-                              var oldValue = TP_HIGH;
                               _TP_HIGH = value; 
                               RaisePropertyChanged(PropertyNames.TP_HIGH); 
                               }
@@ -3213,7 +3037,6 @@ private double? _TP_LOW;
       get{ return _TP_LOW; }
       set{ 
             if (_TP_LOW == value){ return; }
-                              var oldValue = TP_LOW;
                               _TP_LOW = value; 
                               RaisePropertyChanged(PropertyNames.TP_LOW); 
                               }
@@ -3226,7 +3049,6 @@ private double? _TP_MEDIAN;
       get{ return _TP_MEDIAN; }
       set{ 
             if (_TP_MEDIAN == value){ return; }
-                              var oldValue = TP_MEDIAN;
                               _TP_MEDIAN = value; 
                               RaisePropertyChanged(PropertyNames.TP_MEDIAN); 
                               }
@@ -3239,7 +3061,6 @@ private double? _TP_DEVIATION;
       get{ return _TP_DEVIATION; }
       set{ 
             if (_TP_DEVIATION == value){ return; }
-                              var oldValue = TP_DEVIATION;
                               _TP_DEVIATION = value; 
                               RaisePropertyChanged(PropertyNames.TP_DEVIATION); 
                               }
@@ -3256,7 +3077,6 @@ private double? _YIELD_PREV;
       get{ return _YIELD_PREV; }
       set{ 
             if (_YIELD_PREV == value){ return; }
-                              var oldValue = YIELD_PREV;
                               _YIELD_PREV = value; 
                               RaisePropertyChanged(PropertyNames.YIELD_PREV); 
                               }
@@ -3273,7 +3093,6 @@ private double? _CONVEXITY;
       get{ return _CONVEXITY; }
       set{ 
             if (_CONVEXITY == value){ return; }
-                              var oldValue = CONVEXITY;
                               _CONVEXITY = value; 
                               RaisePropertyChanged(PropertyNames.CONVEXITY); 
                               }
@@ -3290,7 +3109,6 @@ private double? _CONVEXITY_O;
       get{ return _CONVEXITY_O; }
       set{ 
             if (_CONVEXITY_O == value){ return; }
-                              var oldValue = CONVEXITY_O;
                               _CONVEXITY_O = value; 
                               RaisePropertyChanged(PropertyNames.CONVEXITY_O); 
                               }
@@ -3307,7 +3125,6 @@ private double? _CONVEXITY_AGG;
       get{ return _CONVEXITY_AGG; }
       set{ 
             if (_CONVEXITY_AGG == value){ return; }
-                              var oldValue = CONVEXITY_AGG;
                               _CONVEXITY_AGG = value; 
                               RaisePropertyChanged(PropertyNames.CONVEXITY_AGG); 
                               }
@@ -3324,7 +3141,6 @@ private double? _PVBP;
       get{ return _PVBP; }
       set{ 
             if (_PVBP == value){ return; }
-                              var oldValue = PVBP;
                               _PVBP = value; 
                               RaisePropertyChanged(PropertyNames.PVBP); 
                               }
@@ -3341,7 +3157,6 @@ private double? _PVBP_O;
       get{ return _PVBP_O; }
       set{ 
             if (_PVBP_O == value){ return; }
-                              var oldValue = PVBP_O;
                               _PVBP_O = value; 
                               RaisePropertyChanged(PropertyNames.PVBP_O); 
                               }
@@ -3358,7 +3173,6 @@ private double? _PVBP_AGG;
       get{ return _PVBP_AGG; }
       set{ 
             if (_PVBP_AGG == value){ return; }
-                              var oldValue = PVBP_AGG;
                               _PVBP_AGG = value; 
                               RaisePropertyChanged(PropertyNames.PVBP_AGG); 
                               }
@@ -3375,7 +3189,6 @@ private double? _DNT06MIN;
       get{ return _DNT06MIN; }
       set{ 
             if (_DNT06MIN == value){ return; }
-                              var oldValue = DNT06MIN;
                               _DNT06MIN = value; 
                               RaisePropertyChanged(PropertyNames.DNT06MIN); 
                               }
@@ -3392,7 +3205,6 @@ private double? _DNT06MAX;
       get{ return _DNT06MAX; }
       set{ 
             if (_DNT06MAX == value){ return; }
-                              var oldValue = DNT06MAX;
                               _DNT06MAX = value; 
                               RaisePropertyChanged(PropertyNames.DNT06MAX); 
                               }
@@ -3409,7 +3221,6 @@ private double? _LCLOSE;
       get{ return _LCLOSE; }
       set{ 
             if (_LCLOSE == value){ return; }
-                              var oldValue = LCLOSE;
                               _LCLOSE = value; 
                               RaisePropertyChanged(PropertyNames.LCLOSE); 
                               }

@@ -192,10 +192,8 @@ namespace Elrolor.Busines.Model
     public int Freq {
       get { return this._Freq; }
       set {
-        // Assigning the same value raises no PropertyChanged. oldValue is captured but never
-        // passed on.
+        // Assigning the same value raises no PropertyChanged.
         if (this._Freq == value) return;
-        var oldValue = this.Freq;
         this._Freq = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.Freq);
       }
@@ -207,7 +205,6 @@ namespace Elrolor.Busines.Model
       get { return this._ShowBeforeTorg; }
       set {
         if (this._ShowBeforeTorg == value) return;
-        var oldValue = this.ShowBeforeTorg;
         this._ShowBeforeTorg = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowBeforeTorg);
       }
@@ -219,7 +216,6 @@ namespace Elrolor.Busines.Model
       get { return this._ShowAfterTorg; }
       set {
         if (this._ShowAfterTorg == value) return;
-        var oldValue = this.ShowAfterTorg;
         this._ShowAfterTorg = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowAfterTorg);
       }
@@ -231,7 +227,6 @@ namespace Elrolor.Busines.Model
       get { return this._ShowBeforeBegin; }
       set {
         if (this._ShowBeforeBegin == value) return;
-        var oldValue = this.ShowBeforeBegin;
         this._ShowBeforeBegin = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowBeforeBegin);
       }
@@ -243,7 +238,6 @@ namespace Elrolor.Busines.Model
       get { return this._ShowAfterEnd; }
       set {
         if (this._ShowAfterEnd == value) return;
-        var oldValue = this.ShowAfterEnd;
         this._ShowAfterEnd = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowAfterEnd);
       }
@@ -255,7 +249,6 @@ namespace Elrolor.Busines.Model
       get { return this._ShowHolidays; }
       set {
         if (this._ShowHolidays == value) return;
-        var oldValue = this.ShowHolidays;
         this._ShowHolidays = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.ShowHolidays);
       }
@@ -267,7 +260,6 @@ namespace Elrolor.Busines.Model
       get { return this._QuerySource; }
       set {
         if (this._QuerySource == value) return;
-        var oldValue = this.QuerySource;
         this._QuerySource = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketDataQuerySettings.PropertyNames.QuerySource);
       }

@@ -53,7 +53,6 @@ namespace Elrolor.Busines.Model
         // Strings compare with ==, which is by value, so setting an equal string raises no event.
         // The same equality-check pattern applies to every setter in this class.
         if (this._id == value) return;
-        var oldValue = this.id;
         this._id = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.id);
       }
@@ -64,7 +63,6 @@ namespace Elrolor.Busines.Model
       get { return this._name_rus; }
       set {
         if (this._name_rus == value) return;
-        var oldValue = this.name_rus;
         this._name_rus = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.name_rus);
       }
@@ -75,7 +73,6 @@ namespace Elrolor.Busines.Model
       get { return this._name_eng; }
       set {
         if (this._name_eng == value) return;
-        var oldValue = this.name_eng;
         this._name_eng = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.name_eng);
       }
@@ -86,7 +83,6 @@ namespace Elrolor.Busines.Model
       get { return this._okpo; }
       set {
         if (this._okpo == value) return;
-        var oldValue = this.okpo;
         this._okpo = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.okpo);
       }
@@ -97,7 +93,6 @@ namespace Elrolor.Busines.Model
       get { return this._id_firm; }
       set {
         if (this._id_firm == value) return;
-        var oldValue = this.id_firm;
         this._id_firm = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.id_firm);
       }
@@ -108,7 +103,6 @@ namespace Elrolor.Busines.Model
       get { return this._id_elrolor_user; }
       set {
         if (this._id_elrolor_user == value) return;
-        var oldValue = this.id_elrolor_user;
         this._id_elrolor_user = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.id_elrolor_user);
       }
@@ -119,7 +113,6 @@ namespace Elrolor.Busines.Model
       get { return this._shortname_rus; }
       set {
         if (this._shortname_rus == value) return;
-        var oldValue = this.shortname_rus;
         this._shortname_rus = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.shortname_rus);
       }
@@ -130,7 +123,6 @@ namespace Elrolor.Busines.Model
       get { return this._shortname_eng; }
       set {
         if (this._shortname_eng == value) return;
-        var oldValue = this.shortname_eng;
         this._shortname_eng = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMaker.PropertyNames.shortname_eng);
       }

@@ -48,7 +48,6 @@ namespace Elrolor.Busines.Model
       get { return this._id; }
       set {
         if (this._id == value) return;
-        var oldValue = this.id;
         this._id = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMakerParticipant.PropertyNames.id);
       }
@@ -59,7 +58,6 @@ namespace Elrolor.Busines.Model
       get { return this._id_market_maker; }
       set {
         if (this._id_market_maker == value) return;
-        var oldValue = this.id_market_maker;
         this._id_market_maker = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMakerParticipant.PropertyNames.id_market_maker);
       }
@@ -72,7 +70,6 @@ namespace Elrolor.Busines.Model
         // DateTime equality compares ticks only and ignores Kind. A value that differs only in
         // Kind counts as unchanged and raises no event.
         if (this._date_from == value) return;
-        var oldValue = this.date_from;
         this._date_from = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMakerParticipant.PropertyNames.date_from);
       }
@@ -83,7 +80,6 @@ namespace Elrolor.Busines.Model
       get { return this._date_to; }
       set {
         if (this._date_to == value) return;
-        var oldValue = this.date_to;
         this._date_to = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMakerParticipant.PropertyNames.date_to);
       }
@@ -94,7 +90,6 @@ namespace Elrolor.Busines.Model
       get { return this._participant; }
       set {
         if (this._participant == value) return;
-        var oldValue = this.participant;
         this._participant = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketMakerParticipant.PropertyNames.participant);
       }

@@ -51,7 +51,6 @@ namespace Elrolor.Busines.Model
       get { return this._id; }
       set {
         if (this._id == value) return;
-        var oldValue = this.id;
         this._id = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketSector.PropertyNames.id);
       }
@@ -62,7 +61,6 @@ namespace Elrolor.Busines.Model
       get { return this._id_parent; }
       set {
         if (this._id_parent == value) return;
-        var oldValue = this.id_parent;
         this._id_parent = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketSector.PropertyNames.id_parent);
       }
@@ -73,7 +71,6 @@ namespace Elrolor.Busines.Model
       get { return this._name_rus; }
       set {
         if (this._name_rus == value) return;
-        var oldValue = this.name_rus;
         this._name_rus = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketSector.PropertyNames.name_rus);
       }
@@ -84,7 +81,6 @@ namespace Elrolor.Busines.Model
       get { return this._name_eng; }
       set {
         if (this._name_eng == value) return;
-        var oldValue = this.name_eng;
         this._name_eng = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketSector.PropertyNames.name_eng);
       }
@@ -95,7 +91,6 @@ namespace Elrolor.Busines.Model
       get { return this._sort_order; }
       set {
         if (this._sort_order == value) return;
-        var oldValue = this.sort_order;
         this._sort_order = value;
         RaisePropertyChanged(Elrolor.Busines.Model.MarketSector.PropertyNames.sort_order);
       }

@@ -40,7 +40,6 @@ namespace Elrolor.Busines.Model
 					if (_dt == value) {
 						return;
 					}
-					var oldValue = dt;
 					_dt = value;
 					RaisePropertyChanged(PropertyNames.dt);
 				}
@@ -64,7 +63,6 @@ namespace Elrolor.Busines.Model
 					if (_beta0 == value) {
 						return;
 					}
-					var oldValue = beta0;
 					_beta0 = value;
 					RaisePropertyChanged(PropertyNames.beta0);
 				}
@@ -81,7 +79,6 @@ namespace Elrolor.Busines.Model
 					if (_beta1 == value) {
 						return;
 					}
-					var oldValue = beta1;
 					_beta1 = value;
 					RaisePropertyChanged(PropertyNames.beta1);
 				}
@@ -98,7 +95,6 @@ namespace Elrolor.Busines.Model
 					if (_beta2 == value) {
 						return;
 					}
-					var oldValue = beta2;
 					_beta2 = value;
 					RaisePropertyChanged(PropertyNames.beta2);
 				}
@@ -115,7 +111,6 @@ namespace Elrolor.Busines.Model
 					if (_g1 == value) {
 						return;
 					}
-					var oldValue = g1;
 					_g1 = value;
 					RaisePropertyChanged(PropertyNames.g1);
 				}
@@ -132,7 +127,6 @@ namespace Elrolor.Busines.Model
 					if (_g2 == value) {
 						return;
 					}
-					var oldValue = g2;
 					_g2 = value;
 					RaisePropertyChanged(PropertyNames.g2);
 				}
@@ -149,7 +143,6 @@ namespace Elrolor.Busines.Model
 					if (_g3 == value) {
 						return;
 					}
-					var oldValue = g3;
 					_g3 = value;
 					RaisePropertyChanged(PropertyNames.g3);
 				}
@@ -166,7 +159,6 @@ namespace Elrolor.Busines.Model
 					if (_tau == value) {
 						return;
 					}
-					var oldValue = tau;
 					_tau = value;
 					RaisePropertyChanged(PropertyNames.tau);
 				}
@@ -183,7 +175,6 @@ namespace Elrolor.Busines.Model
 					if (_average == value) {
 						return;
 					}
-					var oldValue = average;
 					_average = value;
 					RaisePropertyChanged(PropertyNames.average);
 				}
