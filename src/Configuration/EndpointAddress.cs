@@ -45,7 +45,6 @@ namespace Elrolor.Busines.Model.Configuration
             set
             {
                 if (_Name == value) return;
-                var oldValue = Name;
                 _Name = value;
                 RaisePropertyChanged(PropertyNames.Name);
             }
@@ -69,7 +68,6 @@ namespace Elrolor.Busines.Model.Configuration
             set
             {
                 if (_Uri == value) return;
-                var oldValue = Uri;
                 _Uri = value;
                 RaisePropertyChanged(PropertyNames.Uri);
             }
@@ -91,7 +89,6 @@ namespace Elrolor.Busines.Model.Configuration
                 // Compared as an int. Equal priorities on two addresses are allowed and nothing
                 // here breaks the tie, and negative values are stored as given.
                 if (_Priority == value) return;
-                var oldValue = Priority;
                 _Priority = value;
                 RaisePropertyChanged(PropertyNames.Priority);
             }
@@ -113,7 +110,6 @@ namespace Elrolor.Busines.Model.Configuration
                 // Enum values compare by their underlying number, so re-assigning the same type
                 // raises no notification.
                 if (_Type == value) return;
-                var oldValue = Type;
                 _Type = value;
                 RaisePropertyChanged(PropertyNames.Type);
             }

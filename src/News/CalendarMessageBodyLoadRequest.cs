@@ -48,7 +48,6 @@ namespace Elrolor.Busines.Model.News {
         // The check is by string value. Setting null when the value is already null raises no
         // event.
         if (this._Id == value) return;
-        var oldValue = this.Id;
         this._Id = value;
         RaisePropertyChanged(Elrolor.Busines.Model.News.CalendarMessageBodyLoadRequest.PropertyNames.Id);
       }

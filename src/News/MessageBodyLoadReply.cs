@@ -62,7 +62,6 @@ namespace Elrolor.Busines.Model.News
 				// field untouched and raises no notification.
 				if ( _Id != value )
 				{
-					var _oldValue = this.Id;
 					_Id = value;
 					// The name comes from PropertyNames, whose constant equals the property name,
 					// so bound listeners match it.
@@ -86,7 +85,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _ContentType != value )
 				{
-					var _oldValue = this.ContentType;
 					_ContentType = value;
 					RaisePropertyChanged( PropertyNames.ContentType );
 				}
@@ -108,7 +106,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Body != value )
 				{
-					var _oldValue = this.Body;
 					_Body = value;
 					RaisePropertyChanged( PropertyNames.Body );
 				}
@@ -130,7 +127,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Copyright != value )
 				{
-					var _oldValue = this.Copyright;
 					_Copyright = value;
 					RaisePropertyChanged( PropertyNames.Copyright );
 				}
@@ -152,7 +148,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Hslug != value )
 				{
-					var _oldValue = this.Hslug;
 					_Hslug = value;
 					RaisePropertyChanged( PropertyNames.Hslug );
 				}

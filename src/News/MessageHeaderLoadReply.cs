@@ -62,7 +62,6 @@ namespace Elrolor.Busines.Model.News
 				// null, raises no PropertyChanged.
 				if ( _Id != value )
 				{
-					var _oldValue = this.Id;
 					_Id = value;
 					// PropertyNames.Id equals "Id", so listeners keyed on the property name
 					// receive this event.
@@ -86,7 +85,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Headline != value )
 				{
-					var _oldValue = this.Headline;
 					_Headline = value;
 					RaisePropertyChanged( PropertyNames.Headline );
 				}
@@ -108,7 +106,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Slugline != value )
 				{
-					var _oldValue = this.Slugline;
 					_Slugline = value;
 					RaisePropertyChanged( PropertyNames.Slugline );
 				}
@@ -130,7 +127,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _Special != value )
 				{
-					var _oldValue = this.Special;
 					_Special = value;
 					RaisePropertyChanged( PropertyNames.Special );
 				}
@@ -152,7 +148,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _CodesStr != value )
 				{
-					var _oldValue = this.CodesStr;
 					_CodesStr = value;
 					RaisePropertyChanged( PropertyNames.CodesStr );
 				}

@@ -62,7 +62,6 @@ namespace Elrolor.Busines.Model.News
 				// null, does nothing and notifies no one.
 				if ( _Id != value )
 				{
-					var _oldValue = this.Id;
 					_Id = value;
 					// The constant equals the property name, which keeps the notification usable
 					// by bindings on this property.
@@ -86,7 +85,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _AndText != value )
 				{
-					var _oldValue = this.AndText;
 					_AndText = value;
 					RaisePropertyChanged( PropertyNames.AndText );
 				}
@@ -108,7 +106,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _PhraseText != value )
 				{
-					var _oldValue = this.PhraseText;
 					_PhraseText = value;
 					RaisePropertyChanged( PropertyNames.PhraseText );
 				}
@@ -130,7 +127,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _OrText != value )
 				{
-					var _oldValue = this.OrText;
 					_OrText = value;
 					RaisePropertyChanged( PropertyNames.OrText );
 				}
@@ -152,7 +148,6 @@ namespace Elrolor.Busines.Model.News
 			{
 				if ( _HighlightWordsAndPhrazes != value )
 				{
-					var _oldValue = this.HighlightWordsAndPhrazes;
 					_HighlightWordsAndPhrazes = value;
 					RaisePropertyChanged( PropertyNames.HighlightWordsAndPhrazes );
 				}

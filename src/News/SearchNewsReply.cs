@@ -49,7 +49,6 @@ namespace Elrolor.Busines.Model.News
                 // String equality is by value, so assigning equal text, or null over null, returns
                 // here and raises no notification.
                 if (_LastProcessedPartition == value) return;
-                var oldValue = LastProcessedPartition;
                 _LastProcessedPartition = value;
                 RaisePropertyChanged(PropertyNames.LastProcessedPartition);
             }
@@ -69,7 +68,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_SummPartSize == value) return;
-                var oldValue = SummPartSize;
                 _SummPartSize = value;
                 RaisePropertyChanged(PropertyNames.SummPartSize);
             }
@@ -89,7 +87,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_Warning == value) return;
-                var oldValue = Warning;
                 _Warning = value;
                 RaisePropertyChanged(PropertyNames.Warning);
             }
@@ -111,7 +108,6 @@ namespace Elrolor.Busines.Model.News
                 // Lists compare by reference here, so adding or removing items in the current list
                 // raises no notification; only assigning a different list object does.
                 if (_Result == value) return;
-                var oldValue = Result;
                 _Result = value;
                 RaisePropertyChanged(PropertyNames.Result);
             }
@@ -131,7 +127,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_MinFoundNewsDate == value) return;
-                var oldValue = MinFoundNewsDate;
                 _MinFoundNewsDate = value;
                 RaisePropertyChanged(PropertyNames.MinFoundNewsDate);
             }
@@ -197,7 +192,7 @@ namespace Elrolor.Busines.Model.News
             toInstance.MinFoundNewsDate = this.MinFoundNewsDate;
 
             // Runs after the scalar copies; Result is not copied above and is handled only here.
-            OnAfterAssign((SearchNewsReply)toInstanceObj);
+            OnAfterAssign(toInstance);
         }
 
         #endregion //Object Cloning

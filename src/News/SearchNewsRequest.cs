@@ -49,7 +49,6 @@ namespace Elrolor.Busines.Model.News
             {
                 // Strings compare by value, so re-assigning the same text raises no notification.
                 if (_Text == value) return;
-                var oldValue = Text;
                 _Text = value;
                 RaisePropertyChanged(PropertyNames.Text);
             }
@@ -71,7 +70,6 @@ namespace Elrolor.Busines.Model.News
                 // Bool setters raise a notification only on a real flip, for example false to
                 // true; setting false on a fresh request raises nothing.
                 if (_SearchExclusion == value) return;
-                var oldValue = SearchExclusion;
                 _SearchExclusion = value;
                 RaisePropertyChanged(PropertyNames.SearchExclusion);
             }
@@ -91,7 +89,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_HeadLinesOnly == value) return;
-                var oldValue = HeadLinesOnly;
                 _HeadLinesOnly = value;
                 RaisePropertyChanged(PropertyNames.HeadLinesOnly);
             }
@@ -111,7 +108,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_ImportantNewsOnly == value) return;
-                var oldValue = ImportantNewsOnly;
                 _ImportantNewsOnly = value;
                 RaisePropertyChanged(PropertyNames.ImportantNewsOnly);
             }
@@ -138,7 +134,6 @@ namespace Elrolor.Busines.Model.News
                 // their ticks match. So null to null, or the same date again, raises nothing,
                 // while null to a date or a date to null raises a notification.
                 if (_DateFrom == value) return;
-                var oldValue = DateFrom;
                 _DateFrom = value;
                 RaisePropertyChanged(PropertyNames.DateFrom);
             }
@@ -160,7 +155,6 @@ namespace Elrolor.Busines.Model.News
                 // Same nullable comparison as DateFrom. The two dates are stored independently,
                 // and nothing in this class checks their order against each other.
                 if (_DateTo == value) return;
-                var oldValue = DateTo;
                 _DateTo = value;
                 RaisePropertyChanged(PropertyNames.DateTo);
             }
@@ -182,7 +176,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RemoveSummaries == value) return;
-                var oldValue = RemoveSummaries;
                 _RemoveSummaries = value;
                 RaisePropertyChanged(PropertyNames.RemoveSummaries);
             }
@@ -200,7 +193,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RemoveAnonses == value) return;
-                var oldValue = RemoveAnonses;
                 _RemoveAnonses = value;
                 RaisePropertyChanged(PropertyNames.RemoveAnonses);
             }
@@ -218,7 +210,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RemoveQuotes == value) return;
-                var oldValue = RemoveQuotes;
                 _RemoveQuotes = value;
                 RaisePropertyChanged(PropertyNames.RemoveQuotes);
             }
@@ -236,7 +227,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RemoveComments == value) return;
-                var oldValue = RemoveComments;
                 _RemoveComments = value;
                 RaisePropertyChanged(PropertyNames.RemoveComments);
             }
@@ -258,7 +248,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_LastProcessedPartition == value) return;
-                var oldValue = LastProcessedPartition;
                 _LastProcessedPartition = value;
                 RaisePropertyChanged(PropertyNames.LastProcessedPartition);
             }
@@ -280,7 +269,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_LoadCount == value) return;
-                var oldValue = LoadCount;
                 _LoadCount = value;
                 RaisePropertyChanged(PropertyNames.LoadCount);
             }
@@ -304,7 +292,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RubricsMain == value) return;
-                var oldValue = RubricsMain;
                 _RubricsMain = value;
                 RaisePropertyChanged(PropertyNames.RubricsMain);
             }
@@ -324,7 +311,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_RubricsFilters == value) return;
-                var oldValue = RubricsFilters;
                 _RubricsFilters = value;
                 RaisePropertyChanged(PropertyNames.RubricsFilters);
             }
@@ -348,7 +334,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_MinFoundNewsDate == value) return;
-                var oldValue = MinFoundNewsDate;
                 _MinFoundNewsDate = value;
                 RaisePropertyChanged(PropertyNames.MinFoundNewsDate);
             }
@@ -368,7 +353,6 @@ namespace Elrolor.Busines.Model.News
             set
             {
                 if (_IncludeHeaderInfo == value) return;
-                var oldValue = IncludeHeaderInfo;
                 _IncludeHeaderInfo = value;
                 RaisePropertyChanged(PropertyNames.IncludeHeaderInfo);
             }
