@@ -82,7 +82,7 @@ namespace Elrolor.Busines.Model.Ats
             HourId = hourId;
         }
 
-        #region Custom Equaliryt
+        #region Custom Equality
 
         public override bool Equals(object obj)
         {
